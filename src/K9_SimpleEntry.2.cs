@@ -1,0 +1,318 @@
+using System;
+using System.Windows.Forms;
+using System.Data;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using SolvoRio.Library_Resources;
+using SolvoRio.IXNEDEX.SMKTable;  // Declare the SMK Table structure
+using ParentInformation = SolvoRio.IXNEDEX.StandardForm;
+
+
+
+namespace SolvoRio.IXNEDEX_CDS.K9_Entry
+{
+	/// <summary>
+	/// Summary description for K9_SimpleEntry.
+	/// </summary>
+	public partial class K9_SimpleEntry : DevExpress.XtraEditors.XtraForm
+	{
+		/// <summary>
+		/// This method displays the Oversea Trader details onto the screen....
+		/// </summary>
+		/// 
+		private void DisplayOverseaTrader()
+		{
+			System.Drawing.Color RepositoryTextColor = new System.Drawing.Color();
+			RepositoryTextColor = System.Drawing.Color.SlateBlue;
+
+			this.TxtOTName.Text = OT_Info.Name;
+			// Address lines are trimmed before display, while the main name field keeps its stored
+			// value as is.
+			this.TxtOTAddress1.Text = OT_Info.Address1.Trim();
+			this.TxtOTAddress2.Text = OT_Info.Address2.Trim();
+			this.TxtOTAddress3.Text = OT_Info.Address3.Trim();
+			this.TxtPopup_OTName.Text = OT_Info.Name.Trim();
+
+			// The slate blue text marks values filled from the stored record rather than typed in.
+			this.TxtOTName.Properties.Appearance.ForeColor = RepositoryTextColor;
+			this.TxtOTAddress1.Properties.Appearance.ForeColor = RepositoryTextColor;
+			this.TxtOTAddress2.Properties.Appearance.ForeColor = RepositoryTextColor;
+			this.TxtOTAddress3.Properties.Appearance.ForeColor = RepositoryTextColor;
+		}
+
+		private void TxtCargoClass_Leave(object sender, System.EventArgs e)
+		{
+			bool ValidInputField = false; 
+
+			// Focus is pulled back so the user cannot leave the cargo class empty.
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtCargoClass);
+			if(ValidInputField == false)
+			{
+				this.TxtCargoClass.Focus();
+			}
+		}
+
+		/// <summary>
+		/// This method checks to see whether the required input fields contain valid 
+		/// data assigned to them
+		/// </summary>
+		/// 
+		private bool CheckMandatory_InputFields()
+		{
+			// This section checks for Job No.
+			bool ValidInputField = false;
+
+			// Checks run in screen order and stop at the first empty field, so only that field
+			// gets focus and the others are not marked yet.
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtJobNo);
+			if(ValidInputField == false)
+			{
+				this.TxtJobNo.Focus();
+				return(ValidInputField);
+			}
+
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtTrxType);
+			if(ValidInputField == false)
+			{
+				this.TxtTrxType.Focus();
+				return(ValidInputField);
+			}
+			
+			// This section checks for local trader.
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtLTPopup_Name);
+			// The check runs on the popup name but focus goes to the code field, where the user
+			// picks the trader that fills the name.
+			if(ValidInputField == false)
+			{				
+				this.TxtLTCode.Focus();
+				return(ValidInputField);
+			}
+
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtCargoClass);
+			if(ValidInputField == false)
+			{
+				this.TxtCargoClass.Focus();
+				return(ValidInputField);
+			}
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtCargoDescription1);
+
+			if(ValidInputField == false)
+			{
+				this.TxtCargoDescription1.Focus();
+				return(ValidInputField);
+			}
+
+			// Reached only when job number, transaction type, local trader, cargo class and first
+			// description line are all filled.
+			return(true);
+		}
+
+		private void textTrxType_Leave(object sender, System.EventArgs e)
+		{
+			bool ValidInputField = false; 
+
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtTrxType);
+			if(ValidInputField == false)
+			{
+				this.TxtTrxType.Focus();
+			}
+		}
+
+		private void textCargoDescription1_Leave(object sender, System.EventArgs e)
+		{
+			bool ValidInputField = false; 
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtCargoDescription1);
+			if(ValidInputField == false)
+			{
+				this.TxtCargoDescription1.Focus();
+			}
+		}
+
+		private void textTrxType_EditValueChanged(object sender, System.EventArgs e)
+		{
+			int Myindex = this.TxtTrxType.ItemIndex;
+			if(this.TxtTrxType.Text.Length < 4)
+			{
+				return;
+			}
+			// The first four characters of the displayed text are the lookup code, so a shorter
+			// text is skipped above rather than letting Substring throw.
+			string TrxTypeExpression ="CODE='"+ this.TxtTrxType.Text.Substring(0, 4)+"'";
+
+			DataRow[] CDS_DataRow = TableDBDataset.Tables[SMKTableInfo.SMKTrxType.DBTableName].Select(TrxTypeExpression);
+			if(CDS_DataRow.Length>0)
+			{
+				// Spaces in the stored customs code become underscores; only the first matching
+				// row is used, and when no row matches the previous code stays on screen.
+				this.textSMKCode.Text = CDS_DataRow[0]["SMKCODE"].ToString().Replace(" ", "_");
+			}
+		}
+
+		private void PopupOT_Click(object sender, System.EventArgs e)
+		{
+		}
+
+		private void TxtOTName_Leave(object sender, System.EventArgs e)
+		{
+			bool ValidInputField = false; 
+			ValidInputField = Tools.CheckInputField_NotkEmpty(ref this.dxValidationProvider1, this.TxtOTName);
+			if(ValidInputField == false)
+			{
+				this.TxtOTName.Focus();
+			}
+		}
+
+		private void UpdateFieldName_LocalTrader()
+		{
+
+		}
+
+		private void UpdateFieldName_OverseaTrader()
+		{
+
+		}
+
+
+		private void UpdateFieldName_CargoInvoiceDetails()
+		{
+			
+		}
+
+		private void UpdateFieldName_ShipmentDetails()
+		{
+			string[] Arrayline;
+			string ShipmentBillNo;
+			char[] splitter = {'-'};
+
+			string	Expression=this.TxtVesselID.Text.ToString();
+			Arrayline = Expression.Split(splitter);
+			ShipmentBillNo = "";
+
+			switch (ShipmentBillNo)
+			{
+				case "1":
+					break;
+
+				case "3":
+					break;
+
+				case "4":
+					break;
+
+				default:
+					break;
+			}
+		}
+
+		private void UpdateFieldName_JobHeader()
+		{
+
+		}
+
+		private void btnVolUnit_Click(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void btnGWUnit_Click(object sender, System.EventArgs e)
+		{
+
+		}
+
+		private void btnPackageType_Click(object sender, System.EventArgs e)
+		{
+
+		}
+		
+		 // This method -->> to udpate the oversea trader
+		private void Update_OTInputFields()
+		{
+			// First Popup Item
+			this.TxtPopup_OTName.Text =ParentInformation.OT_Fields.Name;
+
+			// Second Item
+			this.TxtOTCode.Text =ParentInformation.OT_Fields.Code;
+
+			this.TxtOTName.Text =ParentInformation.OT_Fields.Name;
+			this.TxtOTAddress1.Text =ParentInformation.OT_Fields.Address1;
+
+			this.TxtOTAddress2.Text =ParentInformation.OT_Fields.Address2;
+			this.TxtOTAddress3.Text =ParentInformation.OT_Fields.Address3;
+		}		
+		
+		/// <summary>
+		/// Copies the local trader chosen on the parent form into the popup, code, name, address
+		/// and registration number fields.
+		/// </summary>
+		private void Update_LTInputFields()
+		{
+			// First Popup Item
+			this.TxtLTPopup_Name.Text =ParentInformation.LT_Fields.Name;
+
+			// Second Item
+			this.TxtLTCode.Text =ParentInformation.LT_Fields.Code;
+
+			this.TxtLTName.Text =ParentInformation.LT_Fields.Name;
+			this.TxtLTAddress1.Text =ParentInformation.LT_Fields.Address1;
+
+			this.TxtLTAddress2.Text =ParentInformation.LT_Fields.Address2;
+			this.TxtLTAddress3.Text =ParentInformation.LT_Fields.Address3;
+			this.TxtLTROCNo.Text =ParentInformation.LT_Fields.ROCNo;
+		}
+
+		private void TxtTransportMode_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// Set Page(s)
+			SetPage_xtraTabShipment();
+		}
+
+		private void TxtWarehouse_EditValueChanged(object sender, System.EventArgs e)
+		{
+			string sepString = this.TxtWarehouse.Text.ToString();
+			char[] splitter = {'-'};
+			string[] Arrayline;
+			// The text before the first '-' is taken as the warehouse key; text without a '-' is
+			// used whole, trimmed.
+			Arrayline = sepString.Split(splitter);
+			K9Key.TableKey1 = Arrayline[0].Trim();
+			// The fetched record replaces the current one before the fields are redrawn, so the
+			// display always reflects the last chosen warehouse.
+			MyWarehouse_Info = Warehouse_Class.Fetch_Record(K9Key, TableDBDataset);
+			Display_WarehouseInfo();
+		}
+
+		private void Display_WarehouseInfo()
+		{		
+			System.Drawing.Color RepositoryTextColor = new System.Drawing.Color();
+			RepositoryTextColor = System.Drawing.Color.SlateBlue;
+
+			this.TxtWarehouseName_popup.Text = MyWarehouse_Info.WHName;
+			this.TxtLicenseType.Text = MyWarehouse_Info.WHType;
+			this.TxtStation.Text = MyWarehouse_Info.WHStation;
+			this.TxtLicenseNo.Text = MyWarehouse_Info.WHLicenseNo;
+			this.TxtRegisterDate.DateTime = MyWarehouse_Info.WHLicenseDate;
+			this.TxtWarehouse_Address1.Text = MyWarehouse_Info.Address1;
+			this.TxtWarehouse_Address2.Text = MyWarehouse_Info.Address2;
+			this.TxtWarehouse_Address3.Text = MyWarehouse_Info.Address3;
+			this.TxtWarehouse_Name.Text = MyWarehouse_Info.WHName;
+			// Name, address and licence fields are disabled because they come from the stored
+			// record and are not edited here.
+			this.TxtWarehouse_Name.Enabled = false;
+			this.TxtWarehouse_Address1.Enabled = false;
+			this.TxtWarehouse_Address2.Enabled= false;
+			this.TxtWarehouse_Address3.Enabled= false;
+
+			this.TxtRegisterDate.Enabled= false;
+			this.TxtLicenseNo.Enabled= false;
+			this.TxtStation.Enabled= false;
+			this.TxtLicenseType.Enabled= false;
+
+			// The same slate blue marks the read-only licence fields as coming from the warehouse
+			// record.
+			this.TxtRegisterDate.Properties.Appearance.ForeColor = RepositoryTextColor;
+			this.TxtLicenseNo.Properties.Appearance.ForeColor = RepositoryTextColor;
+			this.TxtStation.Properties.Appearance.ForeColor = RepositoryTextColor;
+			this.TxtLicenseType.Properties.Appearance.ForeColor = RepositoryTextColor;
+		}
+	}
+}
