@@ -42,7 +42,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
             ApplKey.BranchID = GlobalParameter.BranchID;
             ApplKey.TableKey1 = TxtLTCode.Text.ToString().Trim();
             ApplKey.Type = "1";
-            ApplKey.TableName = TableName.LocalTrader;
+            ApplKey.TableName = SolvoRio.IXNEDEX.StandardForm.TableName.LocalTrader;
 
             Fetch_TraderPartner(ApplKey);
             TxtLTPopup_Name.Focus();
@@ -86,7 +86,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
             ApplKey.BranchID = GlobalParameter.BranchID;
             ApplKey.TableKey1 = strLookUp_Code.Trim();
             ApplKey.Type = "1";
-            ApplKey.TableName = TableName.LocalTrader;
+            ApplKey.TableName = SolvoRio.IXNEDEX.StandardForm.TableName.LocalTrader;
 
             Fetch_TraderPartner(ApplKey);
 
@@ -121,7 +121,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
             // The applicant is read from the LocalTrader table and told apart from a local trader
             // only by type "9". Local traders use type "1" in the same table.
             ApplKey.Type = "9";
-            ApplKey.TableName = TableName.LocalTrader;
+            ApplKey.TableName = SolvoRio.IXNEDEX.StandardForm.TableName.LocalTrader;
 
             Fetch_TraderPartner(ApplKey);
             TxtPopup_Applicant.Focus();
@@ -152,7 +152,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
             ApplKey.BranchID = GlobalParameter.BranchID;
             ApplKey.TableKey1 = strLookUp_Code.Trim();
             ApplKey.Type = "9";
-            ApplKey.TableName = TableName.LocalTrader;
+            ApplKey.TableName = SolvoRio.IXNEDEX.StandardForm.TableName.LocalTrader;
 
             Fetch_TraderPartner(ApplKey);
             TxtPopup_Applicant.Focus();
@@ -175,7 +175,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
             ApplKey.BranchID = GlobalParameter.BranchID;
             ApplKey.TableKey1 = TxtOTCode.Text.ToString().Trim();
             ApplKey.Type = "2";
-            ApplKey.TableName = TableName.OverseaTrader;
+            ApplKey.TableName = SolvoRio.IXNEDEX.StandardForm.TableName.OverseaTrader;
 
             Fetch_TraderPartner(ApplKey);
             TxtOTPopup_Name.Focus();
@@ -223,7 +223,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
             ApplKey.BranchID = GlobalParameter.BranchID;
             ApplKey.TableKey1 = strLookUp_Code.Trim();
             ApplKey.Type = "2";
-            ApplKey.TableName = TableName.OverseaTrader;
+            ApplKey.TableName = SolvoRio.IXNEDEX.StandardForm.TableName.OverseaTrader;
 
             Fetch_TraderPartner(ApplKey);
             TxtOTPopup_Name.Focus();

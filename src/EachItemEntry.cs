@@ -170,7 +170,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             DataTable cDataTable;
             // The country lookup is bound only when the country table loads.
-            if (LoadRecords.Country(ref TableConnect.DBDataset, TableConnect.DBConnect)) 
+            if (SolvoRio.IXNEDEX.TableForm.LoadRecords.Country(ref TableConnect.DBDataset, TableConnect.DBConnect)) 
             {
                 cDataTable = TableConnect.DBDataset.Tables["Country"];
                 LookupTable.Country(TxtOrigin, cDataTable, LookupChoice.Arrange_CountryName);

@@ -117,7 +117,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             // Fills Table_DBDataset with the transaction type table that the TRX_TYPE display
             // lookup reads.
-            if (LoadRecords.StandardForm.K1TrxType(ref Table_DBDataset, Table_DBAccess))
+            if (SolvoRio.IXNEDEX.SMKTable.LoadRecords.StandardForm.K1TrxType(ref Table_DBDataset, Table_DBAccess))
             {
                 DataTable TmpDataTable = Table_DBDataset.Tables[SMK_TableInfo.StandardForm.TableName.SMKTrxType];
             }

@@ -1,0 +1,17 @@
+using SolvoRio.IXNEDEX_CDS.DBBaseClass;
+
+namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
+{
+    /// <summary>
+    /// A job's item lines, a row per Line_No, under the names of the main entry's item grid.
+    /// </summary>
+    public class Items_DBClass : K9_SaveRecord<CargoItem_BaseClass.Entity_FieldName>
+    {
+        public Items_DBClass() : base(new[] { "BranchID", "Job_No", "Line_No" },
+            "Line_No=ITEM_NO", "PDK_HS=HS_CODE", "AHTN_HS=AHTN_CODE", "Description1=AHTN_DESC1",
+            "Description2=AHTN_DESC2", "Stat_Qty=START_QTY", "Stat_Unit=START_UNIT", "Decl_Qty=DECLARE_QTY",
+            "Decl_Unit=DECLARE_UNIT", "Item_Amount=DECLARE_AMOUNT")
+        {
+        }
+    }
+}
