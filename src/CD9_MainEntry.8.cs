@@ -878,7 +878,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         }
 
         //Reserve S/D code
-        int[] mSDPointer = new int[] { 9999 };
 
         private void repositoryItemCheckEdit_SDCode_Click(object sender, EventArgs e)
         {

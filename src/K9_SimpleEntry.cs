@@ -20,7 +20,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
   {
    public partial class K9_SimpleEntry : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components = null;
 
         SeekKey_Class.CDS_SeekKey K9_SeekKey = new IXNEDEX_CDS.SeekKey_Class.CDS_SeekKey();
 

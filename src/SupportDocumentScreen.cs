@@ -201,10 +201,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 		/// </summary>
 		public int[] mPointer = new int[1];
 
-		/// <summary>
-		/// 設計工具所需的變數。
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
 		
 		#endregion
 
