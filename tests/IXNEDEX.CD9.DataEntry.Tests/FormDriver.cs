@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace IXNEDEX.CD9.DataEntry.Tests
+{
+    /// <summary>
+    /// Drives the program's windows as a person would: the main window's menu, controls found by
+    /// name, buttons clicked, and message boxes or dialogs answered from a timer.
+    /// </summary>
+    public static class FormDriver
+    {
+        /// <summary>
+        /// New databases, then the main window shown.
+        /// </summary>
+        public static MainWindow Start()
+        {
+            TestDatabases.Create();
+            MainWindow main = new MainWindow();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>
+        /// Clicks the K9 menu's item and returns the screen it opened.
+        /// </summary>
+        public static Form Open(MainWindow main, string sItem)
+        {
+            ToolStripMenuItem k9Menu = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
+            Form[] before = main.MdiChildren;
+            k9Menu.DropDownItems[sItem].PerformClick();
+            Application.DoEvents();
+            return main.MdiChildren.Except(before).Single();
+        }
+
+        public static T Find<T>(Control root, string sName) where T : Control
+        {
+            return (T)root.Controls.Find(sName, true).Single();
+        }
+
+        /// <summary>
+        /// Runs the action; each message box or modal dialog it opens is passed to the handler
+        /// (null: answered Yes) and its text recorded. Returns the texts in order.
+        /// </summary>
+        public static List<string> Dialogs(Action action, Action<Form> handler = null)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (!f.Modal || !f.Visible || seen.Contains(f))
+                        continue;
+                    seen.Add(f);
+                    texts.Add(MessageText(f));
+                    if (handler != null)
+                        handler(f);
+                    else
+                        f.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        /// <summary>
+        /// A message box's message (Mono keeps it in the box's form), else the window's caption.
+        /// </summary>
+        private static string MessageText(Form f)
+        {
+            FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return field != null ? (string)field.GetValue(f) : f.Text;
+        }
+    }
+}
