@@ -877,8 +877,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             return;
         }
 
-        //Reserve S/D code
-
         private void repositoryItemCheckEdit_SDCode_Click(object sender, EventArgs e)
         {
 
