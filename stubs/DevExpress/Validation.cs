@@ -107,7 +107,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                     invalid.Add(c);
                     string text = rule.ErrorText.Length > 0 ? rule.ErrorText : "Invalid value";
                     BaseEdit edit = c as BaseEdit;
-                    if (edit != null) edit.SetErrorText(text);
+                    if (edit != null) edit.SetErrorText(this, text);
                     else Errors.SetError(c, text);
                 }
             }
@@ -119,7 +119,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (control == null) return;
             invalid.Remove(control);
             BaseEdit edit = control as BaseEdit;
-            if (edit != null) edit.SetErrorText(null);
+            if (edit != null) edit.SetErrorText(this, null);
             else if (errorProvider != null) errorProvider.SetError(control, "");
         }
 
@@ -144,7 +144,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 foreach (Control c in invalid)
                 {
                     BaseEdit edit = c as BaseEdit;
-                    if (edit != null) edit.SetErrorText(null);
+                    if (edit != null) edit.SetErrorText(this, null);
                     else if (errorProvider != null) errorProvider.SetError(c, "");
                 }
                 if (errorProvider != null)

@@ -463,6 +463,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (GridControl != null) GridControl.OnDataChanged();
         }
 
+        internal bool HasAutoFilter
+        {
+            get { return OptionsView.ShowAutoFilterRow && autoFilter.Count > 0; }
+        }
+
         internal override bool RowPassesFilter(DataRow row)
         {
             if (!OptionsView.ShowAutoFilterRow || autoFilter.Count == 0) return true;
