@@ -205,7 +205,7 @@ this.xtraTabPage_Container.Controls.Add(this.gridContainerListing);
 this.xtraTabPage_Container.Controls.Add(this.groupControl_CTDetails);
 this.xtraTabPage_Container.Name = "xtraTabPage_Container";
 this.xtraTabPage_Container.Size = new System.Drawing.Size(891, 295);
-this.xtraTabPage_Container.Text = "Container Info. - F6";
+this.xtraTabPage_Container.Text = "Container Info. - F7";
 // 
 // groupControl_CTButton
 // 
@@ -532,7 +532,7 @@ this.xtraTabPage_SDocument.Controls.Add(this.groupControl_SDocButton);
 this.xtraTabPage_SDocument.Controls.Add(this.groupControl_SDocument);
 this.xtraTabPage_SDocument.Name = "xtraTabPage_SDocument";
 this.xtraTabPage_SDocument.Size = new System.Drawing.Size(891, 295);
-this.xtraTabPage_SDocument.Text = "S/Documents - F7";
+this.xtraTabPage_SDocument.Text = "S/Documents - F8";
 // 
 // gridSDocumentListing
 // 

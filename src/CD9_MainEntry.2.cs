@@ -134,6 +134,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             GetTableRecord_CargoInvoice();
             // Load workNote
             GetTableRecord_WorkNote();
+            // Load Warehouse and ExemptionType
+            GetTableRecord_Warehouse();
+            GetTableRecord_ExemptionType();
         }
 
 

@@ -20,7 +20,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.xtraTabPage_CargoItem.Controls.Add(this.xtraTabControl3);
             this.xtraTabPage_CargoItem.Name = "xtraTabPage_CargoItem";
             this.xtraTabPage_CargoItem.Size = new System.Drawing.Size(891, 295);
-            this.xtraTabPage_CargoItem.Text = "Item Entries - F8";
+            this.xtraTabPage_CargoItem.Text = "Item Entries - F9";
             // 
             // xtraTabControl3
             // 

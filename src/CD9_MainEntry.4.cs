@@ -65,7 +65,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             string Table = Table_CargoItem;
             NoOfItem = DBDataset.Tables[Table].Rows.Count;
             CDSItemKey.BranchID = K9Key.BranchID;
-            CDSItemKey.Job_No = K9Key.Job_No;
+            CDSItemKey.Job_No = TxtJobNo.Text.Trim();
             CDSItemKey.Int_LineNo = 0;
             CDSItemKey.EntryMode = "New";
             CDSItemKey.NoOfItem = (NoOfItem == 0 ? 1 : NoOfItem + 1);
@@ -100,6 +100,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 TxtJobNo.Enabled = false;
                 xtraTabControl_DataEntry.SelectedTabPage = xtraTabPage_Cargo;
                 TxtCargoDesc1.Focus();
+                // The job now exists: Save All updates it instead of refusing it as a new number.
+                FormEntryMode = "EDIT";
             }
         }
         

@@ -455,6 +455,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry {
         {
             TxtStation.Text = MyShipment_Info.Submission_Station;
             TxtPortOpr.Text = MyShipment_Info.Port_Operator;
+            TxtWithMarking.Checked = MyShipment_Info.With_Mark;
             TxtMarking.Text = MyShipment_Info.Marking;
 
             // The switch is on Trpt_Mode as loaded, without Trim, while the save trims it. A

@@ -33,11 +33,13 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             TxtFreight_Curr.Text = MyWorkNote_Info.Freight_Currency;
             TxtFreight_ExRate.Text = MyWorkNote_Info.Freight_ExRate.ToString("F4");
             TxtFreightType.Text = MyWorkNote_Info.Freight_Type;
+            TxtFreightUse.Checked = MyWorkNote_Info.With_FreightPercent;
 
             TxtIns_Amount.Text = MyWorkNote_Info.Insurance_Amount.ToString("F2");
             TxtIns_Curr.Text = MyWorkNote_Info.Insurance_Currency.ToString();
             TxtIns_ExRate.Text = MyWorkNote_Info.Insurance_ExRate.ToString("F4");
             TxtIns_Type.Text =  MyWorkNote_Info.Insurance_Type;
+            TxtIns_Use.Checked = MyWorkNote_Info.With_InsurancePercent;
 
             TxtOther_Amount.Text = MyWorkNote_Info.Other_Amount.ToString("F2");
             TxtOther_Curr.Text = MyWorkNote_Info.Other_Currency.ToString();
@@ -191,6 +193,35 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
 
             return;
+        }
+
+        private void GetTableRecord_ExemptionType()
+        {
+            Job_Key.TableName = Table_ExemptType;
+            Job_Key.BranchID = MyHeader_Info.BranchID.Trim();
+            Job_Key.Job_No = MyHeader_Info.Job_No.Trim();
+
+            Job_Key = K9_SeekKey.JobExemption_SeekKey(Job_Key);
+            MyExempType_Info = MyExempType_Class.FetchRecord(Job_Key, DBDataset);
+
+            UpdateInputField_ExemptionType();
+        }
+
+        private void UpdateInputField_ExemptionType()
+        {
+            TxtWith_GE.Checked = MyExempType_Info.With_GExemp;
+            Display_InputField.TextValue(TxtGE_Type, MyExempType_Info.GExemp_Type);
+            Display_InputField.TextValue(TxtGE_RefNo, MyExempType_Info.GExemp_RefNo);
+
+            Txt_WithSTax.Checked = MyExempType_Info.With_STExemp;
+            Display_InputField.TextValue(TxtSTax_Type, MyExempType_Info.STExemp_Type);
+            Display_InputField.TextValue(TxtSTax_RefNo, MyExempType_Info.STExemp_RefNo);
+            Display_InputField.TextValue(TxtSTax_RegDate, MyExempType_Info.STExemp_RegDate);
+            Display_InputField.TextValue(TxtSTax_Station, MyExempType_Info.STExemp_Station);
+
+            Txt_WithSP.Checked = MyExempType_Info.With_SPExemp;
+            Display_InputField.TextValue(TxtSP_Type, MyExempType_Info.SPExemp_Type);
+            Display_InputField.TextValue(TxtSP_RefNo, MyExempType_Info.SPExemp_RefNo);
         }
 
         private void SaveAdapter_ExemptionType(ExemptionType_BaseClass.Entity_FieldName MyExempType_Info)
@@ -659,6 +690,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             ClearSD_ErrorMsg();
             
             groupControl_SDocument.Enabled = true;
+            TxtSD_Code.Enabled = true;
             CT_EntryMode = "NEW";
             InitInput_SDocument();
             TxtSD_Code.Focus();

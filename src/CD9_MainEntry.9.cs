@@ -96,6 +96,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void AddNew_Container()
         {
             groupControl_CTDetails.Enabled = true;
+            TxtCTNo.Enabled = true;
             CT_EntryMode = "NEW";
             InitContainerInfo();
             TxtCTNo.Focus();
@@ -116,6 +117,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
             else
             {
+                CT_EntryMode = "EDIT";
                 groupControl_CTDetails.Enabled = true;
                 // The container number is locked while editing because it is passed as TableKey1
                 // when the record is sought and saved.
@@ -472,7 +474,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             System.Drawing.Color color_db = System.Drawing.Color.SlateBlue;
             TxtWHName_popup.Text = WHTable_Info.WHName;
             TxtWH_LicenseType.Text = WHTable_Info.WHType;
-            TxtStation.Text = WHTable_Info.WHStation;
+            TxtWH_Station.Text = WHTable_Info.WHStation;
             TxtWH_LicenseNo.Text = WHTable_Info.WHLicenseNo;
             TxtWH_RegDate.DateTime = WHTable_Info.WHLicenseDate;
             TxtWarehouse_Address1.Text = WHTable_Info.Address1;
@@ -485,11 +487,11 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             TxtWarehouse_Address3.Enabled = false;
             TxtWH_RegDate.Enabled = false;
             TxtWH_LicenseNo.Enabled = false;
-            TxtStation.Enabled = false;
+            TxtWH_Station.Enabled = false;
             TxtWH_LicenseType.Enabled = false;
             TxtWH_RegDate.Properties.Appearance.ForeColor = color_db;
             TxtWH_LicenseNo.Properties.Appearance.ForeColor = color_db;
-            TxtStation.Properties.Appearance.ForeColor = color_db;
+            TxtWH_Station.Properties.Appearance.ForeColor = color_db;
             TxtWH_LicenseType.Properties.Appearance.ForeColor = color_db;
         }
 
@@ -508,8 +510,32 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             WHTable_Info = WHTable_Class.Fetch_Record(K9Key, TableDBDataset);
             Display_WarehouseInfo();
         }
+        private void GetTableRecord_Warehouse()
+        {
+            Job_Key.TableName = Table_Warehouse;
+            Job_Key.BranchID = MyHeader_Info.BranchID.Trim();
+            Job_Key.Job_No = MyHeader_Info.Job_No.Trim();
+
+            Job_Key = K9_SeekKey.Warehouse_SeekKey(Job_Key);
+            MyWarehouse_Info = MyWarehouse_Class.FetchRecord(Job_Key, DBDataset);
+
+            UpdateInputField_Warehouse();
+        }
         private void UpdateInputField_Warehouse()
         {
+            // The code shows the warehouse's details first; the job's stored values then go over them.
+            Display_InputField.TextValue(Lookup_Warehouse, MyWarehouse_Info.WHse_code);
+            Display_InputField.TextValue(TxtWHName_popup, MyWarehouse_Info.WHse_Name);
+            Display_InputField.TextValue(TxtWarehouse_Name, MyWarehouse_Info.WHse_Name);
+            Display_InputField.TextValue(TxtWarehouse_Address1, MyWarehouse_Info.WHse_Address1);
+            Display_InputField.TextValue(TxtWarehouse_Address2, MyWarehouse_Info.WHse_Address2);
+            Display_InputField.TextValue(TxtWarehouse_Address3, MyWarehouse_Info.WHse_Address3);
+            Display_InputField.TextValue(TxtWH_LicenseType, MyWarehouse_Info.License_Type);
+            Display_InputField.TextValue(TxtWH_LicenseNo, MyWarehouse_Info.License_No);
+            Display_InputField.TextValue(TxtWH_Station, MyWarehouse_Info.Station);
+            Display_InputField.TextValue(TxtWH_RecptNo, MyWarehouse_Info.Deposit_RecptNo);
+            Display_InputField.TextValue(TxtWH_DepositDate, MyWarehouse_Info.Deposit_Date);
+            Display_InputField.TextValue(TxtWH_RegDate, MyWarehouse_Info.Register_Date);
         }
         private void SaveAdapter_WareHouse(SolvoRio.IXNEDEX_CDS.DBBaseClass.Warehouse_BaseClass.Entity_FieldName MyWarehouse_Info)
         {

@@ -111,7 +111,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.xtraTabPage_Shipment.Controls.Add(this.xtraTabControl2);
             this.xtraTabPage_Shipment.Name = "xtraTabPage_Shipment";
             this.xtraTabPage_Shipment.Size = new System.Drawing.Size(891, 295);
-            this.xtraTabPage_Shipment.Text = "Shipment/Warehouse Details - F4";
+            this.xtraTabPage_Shipment.Text = "Shipment/Warehouse Details - F5";
             // 
             // groupInput_Warehouse
             // 
@@ -730,7 +730,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.xtraTabPage_ExemptionType.Controls.Add(this.groupControl_GeneralExemption);
             this.xtraTabPage_ExemptionType.Name = "xtraTabPage_ExemptionType";
             this.xtraTabPage_ExemptionType.Size = new System.Drawing.Size(891, 295);
-            this.xtraTabPage_ExemptionType.Text = "Exemption Type - F5";
+            this.xtraTabPage_ExemptionType.Text = "Exemption Type - F6";
             // 
             // groupControl_SpecialExemption
             // 

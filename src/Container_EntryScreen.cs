@@ -16,6 +16,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
     using SolvoRio.IXNEDEX_CDS.CD9_DBClass;
     using SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass;
     using SolvoRio.IXNEDEX_CDS.DBBaseClass;
+    using SolvoRio.IXNEDEX_CDS.SeekKey_Class;
     using SolvoRio.Library.DBComponents;
     using SolvoRio.Library_Resources;
     using System;
@@ -264,6 +265,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             this.EntryMode = "New";
             this.groupControl_CTDetails.Enabled = true;
+            this.TxtCTNo.Enabled = true;
             this.TxtCTNo.Text = "";
             this.TxtCTNo.Focus();
         }
@@ -350,6 +352,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void ContainerScreen_Load(object sender, EventArgs e)
         {
             this.groupControl_CTDetails.Enabled = false;
+            this.Init_BaseClass();
             this.Open_LookupTable();
             this.Open_JobTables();
             // With no job header row the method returns before the grid is bound, so the container
@@ -357,6 +360,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             if (this.CDS_DBDataset.Tables[CDS_TableInfo.CD9Table.JobHeader].Rows.Count > 0)
             {
                 DataRow row = this.CDS_DBDataset.Tables[CDS_TableInfo.CD9Table.JobHeader].Rows[0];
+                this.MyHeader_Info = this.MyHeader_Class.Update_FieldName(row);
                 this.UpdateInputField_JobHeader();
             }
             else
@@ -440,8 +444,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             if (DialogResult.No != MessageBox.Show("Are you sure you want to delete this record?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk))
             {
                 // Every ticked row is deleted, not just the one on display. Nothing happens if the
-                // user answers No. Delete only marks the rows in the DataSet. They stay there in
-                // Deleted state until the changes are accepted or sent on.
+                // user answers No. The rows marked Deleted in the DataSet are then deleted from
+                // SystemDB by the container class.
                 DataRow[] rowArray = this.CDS_DBDataset.Tables[this.DBTableName].Select("SELECT ='true'");
                 if (rowArray.Length != 0)
                 {
@@ -449,12 +453,19 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                     {
                         row.Delete();
                     }
+                    Appl_MainKey key = new Appl_MainKey();
+                    key.TableName = this.DBTableName;
+                    if (!this.MyContainer_Class.DeleteRecord_DBAdapter(key, ref this.CDS_DBDataset, this.CDS_DBAccess))
+                    {
+                        MessageBox.Show("Fail to update.", "Delete");
+                    }
                 }
             }
         }
 
         private void GetFieldName_ContainerInfo(DataRow dr)
         {
+            this.MyContainer_Info = this.MyContainer_Class.Update_FieldName(dr);
         }
 
         /// <summary>
@@ -1921,21 +1932,19 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void Open_JobTables()
         {
-            // The same location condition is appended to every query, so all the job tables are
-            // limited to the same location.
-            string str2 = Operator.GetLocationCode_Statement();
+            // The same location and job condition is appended to every query, so all the job
+            // tables are limited to this job of the program's location.
+            string str2 = Operator.GetLocationCode_Statement() + " and Job_No = ?";
             string str = "Select * from " + CDS_TableInfo.CD9Table.JobHeader + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobHeader, str, ref this.CDS_DBDataset);
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobHeader, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
             str = "Select * from " + CDS_TableInfo.CD9Table.JobTrader + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobTrader, str, ref this.CDS_DBDataset);
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobTrader, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
             str = "Select * from " + CDS_TableInfo.CD9Table.CargoInvoice + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.CargoInvoice, str, ref this.CDS_DBDataset);
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.CargoInvoice, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
             // DBTableName is used as the DataSet table key. The grid and the tick checks all read
             // that table.
             str = "Select * from " + this.DBTableName + str2;
-            this.CDS_DBAccess.GetTableRecords(this.DBTableName, str, ref this.CDS_DBDataset);
-            str = "Select * from " + CDS_TableInfo.CD9Table.Container + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.Container, str, ref this.CDS_DBDataset);
+            this.CDS_DBAccess.GetTableRecords(this.DBTableName, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
         }
 
         private void Open_LookupTable()
@@ -1969,6 +1978,11 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void SaveTo_InputFields()
         {
+            this.TxtCTNo.Text = this.MyContainer_Info.CT_No;
+            this.TxtCTSize.Text = this.MyContainer_Info.CT_Size;
+            // The combo boxes hold the whole "code - text" entry of the stored code.
+            this.TxtCTStatus.Text = ScanArrayValue.GetArray(this.MyContainer_Info.CT_Status, FixArray_Type.CT_Status, (int)FixArray_KeySize.ValueOne, FixArray_ReturnValue.Value_All);
+            this.TxtCTType.Text = ScanArrayValue.GetArray(this.MyContainer_Info.CT_Type, FixArray_Type.CT_Type, (int)FixArray_KeySize.ValueOne, FixArray_ReturnValue.Value_All);
         }
 
         /// <summary>
@@ -1994,8 +2008,36 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
         }
 
+        /// <summary>
+        /// Stores the container in the inputs for the job. In new mode a container number that
+        /// the job already has is refused; in edit mode the ticked container is saved over.
+        /// </summary>
         private void UpdateFieldName_ContainerInfo()
         {
+            this.MyContainer_Info = this.MyContainer_Class.Init_FieldName();
+            this.MyContainer_Info.BranchID = GlobalParameter.BranchID;
+            this.MyContainer_Info.Job_No = this.mJobNo;
+            this.MyContainer_Info.CT_No = this.TxtCTNo.Text.Trim();
+            this.MyContainer_Info.CT_Size = this.TxtCTSize.Text.Trim();
+            // List texts are stored as the code before the first '-'.
+            this.MyContainer_Info.CT_Status = this.TxtCTStatus.Text.Split('-')[0].Trim();
+            this.MyContainer_Info.CT_Type = this.TxtCTType.Text.Split('-')[0].Trim();
+            Appl_MainKey key = new Appl_MainKey();
+            key.TableName = this.DBTableName;
+            key.BranchID = GlobalParameter.BranchID;
+            key.Job_No = this.mJobNo;
+            key.EntryMode = this.EntryMode.ToUpper();
+            key.TableKey1 = this.MyContainer_Info.CT_No;
+            key = new CDS_SeekKey().JobContainer_SeekKey(key);
+            if ((key.EntryMode == "NEW") && DBTools.CheckRecordExist(key, this.CDS_DBAccess))
+            {
+                MessageBox.Show("CT No Already Exist...", "Container Info");
+                return;
+            }
+            if (!this.MyContainer_Class.SaveRecord_DBAdapter(key, ref this.CDS_DBDataset, this.CDS_DBAccess, this.MyContainer_Info))
+            {
+                MessageBox.Show("Fail to update.", "Container Info");
+            }
         }
 
         private void UpdateInputField_CargoInvoice()
@@ -2012,6 +2054,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             string str = "";
             Color slateBlue = Color.SlateBlue;
+            Display_InputValue.TextValue(this.TxtJobNo, this.MyHeader_Info.Job_No, false);
+            Display_InputValue.TextValue(this.TxtOpenDate, this.MyHeader_Info.Open_Date, false);
+            Display_InputValue.TextValue(this.TxtTrxType, this.MyHeader_Info.Trx_Type, false);
+            str = ScanArrayValue.GetArray(this.MyHeader_Info.Trpt_Mode, FixArray_Type.TrptMode, (int)FixArray_KeySize.TrptMode, FixArray_ReturnValue.Value_All);
+            Display_InputValue.TextValue(this.TxtTransportMode, str, false);
+            str = ScanArrayValue.GetArray(this.MyHeader_Info.Shipment_Type, FixArray_Type.ShipmentType, (int)FixArray_KeySize.ShipmentType, FixArray_ReturnValue.DES_F);
+            Display_InputValue.TextValue(this.TxtShipment, str, false);
+            Display_InputValue.TextValue(this.TxtImportDate, this.MyHeader_Info.Shipment_Date, false);
         }
 
         private void UpdateInputField_TPartner()

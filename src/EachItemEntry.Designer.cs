@@ -486,6 +486,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtWithVehicle.Properties.Caption = "With Vehicle Details";
             this.TxtWithVehicle.Size = new System.Drawing.Size(126, 21);
             this.TxtWithVehicle.TabIndex = 51;
+            this.TxtWithVehicle.CheckedChanged += new System.EventHandler(this.TxtWithVehicle_CheckedChanged);
+            this.TxtWithVehicle.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TxtWithVehicle_KeyDown);
             // 
             // GroupVehicle_Input
             // 
@@ -521,6 +523,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.TxtVehicle_Year.Size = new System.Drawing.Size(82, 20);
             this.TxtVehicle_Year.TabIndex = 12;
+            this.TxtVehicle_Year.Leave += new System.EventHandler(this.TxtVehicle_Year_Leave);
             // 
             // TxtVehicle_CC
             // 
@@ -532,6 +535,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtVehicle_CC.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
             this.TxtVehicle_CC.Size = new System.Drawing.Size(38, 20);
             this.TxtVehicle_CC.TabIndex = 11;
+            this.TxtVehicle_CC.Leave += new System.EventHandler(this.TxtVehicle_CC_Leave);
             // 
             // labelControl35
             // 
@@ -557,6 +561,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtVehicle_ChasisNo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
             this.TxtVehicle_ChasisNo.Size = new System.Drawing.Size(128, 20);
             this.TxtVehicle_ChasisNo.TabIndex = 8;
+            this.TxtVehicle_ChasisNo.Leave += new System.EventHandler(this.TxtVehicle_ChasisNo_Leave);
             // 
             // TxtVehicle_EngineNo
             // 
@@ -566,6 +571,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtVehicle_EngineNo.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
             this.TxtVehicle_EngineNo.Size = new System.Drawing.Size(128, 20);
             this.TxtVehicle_EngineNo.TabIndex = 7;
+            this.TxtVehicle_EngineNo.Leave += new System.EventHandler(this.TxtVehicle_EngineNo_Leave);
             // 
             // TxtVehicle_Model
             // 
@@ -575,6 +581,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtVehicle_Model.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
             this.TxtVehicle_Model.Size = new System.Drawing.Size(128, 20);
             this.TxtVehicle_Model.TabIndex = 6;
+            this.TxtVehicle_Model.Leave += new System.EventHandler(this.TxtVehicle_Model_Leave);
             // 
             // TxtVehicle_Brand
             // 
@@ -585,6 +592,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtVehicle_Brand.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
             this.TxtVehicle_Brand.Size = new System.Drawing.Size(212, 20);
             this.TxtVehicle_Brand.TabIndex = 5;
+            this.TxtVehicle_Brand.Leave += new System.EventHandler(this.TxtVehicle_Brand_Leave);
             // 
             // labelControl33
             // 
@@ -633,6 +641,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtIC_WithIC.Properties.Caption = "With Item Code";
             this.TxtIC_WithIC.Size = new System.Drawing.Size(103, 19);
             this.TxtIC_WithIC.TabIndex = 61;
+            this.TxtIC_WithIC.CheckedChanged += new System.EventHandler(this.TxtIC_WithIC_CheckedChanged);
             // 
             // GroupItemCode_Input
             // 

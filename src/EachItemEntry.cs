@@ -35,6 +35,10 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private Items_DBClass    MyItem_Class;
         private CargoItem_BaseClass.Entity_FieldName MyItem_Info;
+        private ItemVehicle_DBClass MyVehicle_Class;
+        private ItemVehicle_BaseClass.Entity_FieldName MyVehicle_Info;
+        private ItemCode_DBClass MyItemCode_Class;
+        private ItemCode_BaseClass.Entity_FieldName MyItemCode_Info;
         private HSCode_BaseClass.FieldName HSCode_Info;
         private HSCode_BaseClass HSCode_Class;
         private HSCode_SeekKey HS_SeekKey = new HSCode_SeekKey();
@@ -58,13 +62,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // The vehicle and item-code groups stay disabled until their checkboxes are ticked.
             GroupVehicle_Input.Enabled = false;
             GroupItemCode_Input.Enabled = false;
-
-            // This runs in the constructor, before EachItemEntry_Load has created the base
-            // classes.
-            if (FormEntryMode == "EDIT")
-            {
-                UpdateInputField_CargoItems();
-            }
         }
 
         private void EachItemEntry_KeyDown(object sender, KeyEventArgs e)
@@ -93,6 +90,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
             Job_Key.TableName = Table_CargoItem;
             Job_Key.EntryMode = Item_Key.EntryMode;
+            Job_Key.BranchID = Item_Key.BranchID;
+            Job_Key.Job_No = Item_Key.Job_No;
 
             CDS_DBDataset = CDSConnect.DBDataset;
             CDS_DBAccess = CDSConnect.DBConnect;
@@ -104,6 +103,15 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 UpdateFieldName_VehicleInfo();
                 string TableName = CDS_TableInfo.CD1Table.CD1_ItemVehicle;
+                Job_Key.TableName = TableName;
+                mOK = MyVehicle_Class.SaveRecord_DBAdapter(Job_Key, ref CDSConnect.DBDataset, CDSConnect.DBConnect, MyVehicle_Info);
+            }
+
+            if (TxtIC_WithIC.Checked)
+            {
+                UpdateFieldName_ItemCode();
+                Job_Key.TableName = CDS_TableInfo.CD1Table.CD1_ItemIC;
+                mOK = MyItemCode_Class.SaveRecord_DBAdapter(Job_Key, ref CDSConnect.DBDataset, CDSConnect.DBConnect, MyItemCode_Info);
             }
 
             // In NEW mode the form stays open for the next line: inputs are cleared, the line
@@ -146,11 +154,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             HSCode_Class = new HSCode_BaseClass();
             MyItem_Class = new Items_DBClass();
             MyItem_Info = new CargoItem_BaseClass.Entity_FieldName();
+            MyVehicle_Class = new ItemVehicle_DBClass();
+            MyItemCode_Class = new ItemCode_DBClass();
         }
 
         private void EachItemEntry_Load(object sender, EventArgs e)
         {
             // This must run before any save, because btnSave_Click uses MyItem_Class.
+            Init_TableName();
             Init_BaseClass();
             Open_LookupTable();
 
@@ -164,6 +175,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // The line number is padded to four digits, e.g. 7 becomes "0007".
             TxtLineNo.Text = Item_Key.NoOfItem.ToString().PadLeft(4, '0');
             TxtLineNo.Focus();
+
+            // An edited line shows its own record, line number included.
+            if (FormEntryMode == "EDIT")
+            {
+                UpdateInputField_CargoItems();
+            }
         }
 
         private void Open_LookupTable()
@@ -583,12 +600,38 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void UpdateFieldName_ItemCode()
         {
+            MyItemCode_Info = MyItemCode_Class.Init_FieldName();
 
+            MyItemCode_Info.BranchID = Item_Key.BranchID;
+            MyItemCode_Info.Job_No = Item_Key.Job_No;
+            MyItemCode_Info.Line_No = TxtLineNo.Text.ToString().Trim();
+
+            MyItemCode_Info.IC1_Type = TxtIC1_Type.Text.ToString().Trim();
+            MyItemCode_Info.IC1_HS = TxtIC1_HS.Text.ToString().Trim();
+            MyItemCode_Info.IC2_Type = TxtIC2_Type.Text.ToString().Trim();
+            MyItemCode_Info.IC2_HS = TxtIC2_HS.Text.ToString().Trim();
+            MyItemCode_Info.IC3_Type = TxtIC3_Type.Text.ToString().Trim();
+            MyItemCode_Info.IC3_HS = TxtIC3_HS.Text.ToString().Trim();
+            MyItemCode_Info.IC4_Type = TxtIC4_Type.Text.ToString().Trim();
+            MyItemCode_Info.IC4_HS = TxtIC4_HS.Text.ToString().Trim();
+            MyItemCode_Info.IC5_Type = TxtIC5_Type.Text.ToString().Trim();
+            MyItemCode_Info.IC5_HS = TxtIC5_HS.Text.ToString().Trim();
         }
 
         private void UpdateFieldName_VehicleInfo()
         {
+            MyVehicle_Info = MyVehicle_Class.Init_FieldName();
 
+            MyVehicle_Info.BranchID = Item_Key.BranchID;
+            MyVehicle_Info.Job_No = Item_Key.Job_No;
+            MyVehicle_Info.Line_No = TxtLineNo.Text.ToString().Trim();
+
+            MyVehicle_Info.Brand = TxtVehicle_Brand.Text.ToString().Trim();
+            MyVehicle_Info.Model = TxtVehicle_Model.Text.ToString().Trim();
+            MyVehicle_Info.Engine_No = TxtVehicle_EngineNo.Text.ToString().Trim();
+            MyVehicle_Info.Chasis_No = TxtVehicle_ChasisNo.Text.ToString().Trim();
+            MyVehicle_Info.Vehicle_CC = TxtVehicle_CC.Text.ToString().Trim();
+            MyVehicle_Info.Manufactured_Year = TxtVehicle_Year.DateTime;
         }
 
         private void UpdateFieldName_ItemInfo()
@@ -637,9 +680,11 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             string mStr2 = TxtImport_ExptMethod.Text.ToString();
             char[]  delimiter2 = new char[] { '-' };
             mArr2 = mStr2.Split(delimiter);
+            MyItem_Info.Import_ExptMethod = mArr2[0].Trim();
             string mStr3 = TxtST_ExptMethod.Text.ToString();
             char[] delimiter3 = new char[] { '-' };
             mArr2 = mStr3.Split(delimiter);
+            MyItem_Info.ST_ExptMethod = mArr2[0].Trim();
 
 
 
@@ -653,6 +698,83 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             DataTable mTable = null;
             string mKeyField;
+            DataRow[] mRows;
+
+            // The line is found by its number as stored: Int_LineNo 7 is line "0007".
+            mKeyField = Item_Key.Int_LineNo.ToString().PadLeft(4, '0');
+            mTable = CDSConnect.DBDataset.Tables[Table_CargoItem];
+            mRows = mTable.Select("ITEM_NO = '" + mKeyField + "'");
+            if (mRows.Length > 0)
+            {
+                MyItem_Info = MyItem_Class.Update_FieldName(mRows[0]);
+
+                TxtLineNo.Text = MyItem_Info.Line_No;
+                TxtProduct.Text = MyItem_Info.Product_Code;
+                TxtOrigin.EditValue = MyItem_Info.Origin;
+                TxtHSType.SelectedIndex = (MyItem_Info.HS_Type == "A" ? 1 : 0);
+                TxtPDKHS_Input.Text = MyItem_Info.PDK_HS;
+                TxtATHNHS_Input.Text = MyItem_Info.AHTN_HS;
+                TxtItemDesc1.Text = MyItem_Info.Description1;
+                TxtItemDesc2.Text = MyItem_Info.Description2;
+                TxtStatQty.Text = MyItem_Info.Stat_Qty.ToString("F");
+                TxtStatUnit.Text = MyItem_Info.Stat_Unit;
+                TxtDeclQty.Text = MyItem_Info.Decl_Qty.ToString("F");
+                TxtDeclUnit.EditValue = MyItem_Info.Decl_Unit;
+                TxtItemAmount.Text = MyItem_Info.Item_Amount.ToString("F");
+                SetMethod_InputField(TxtImport_ExptMethod, MyItem_Info.Import_ExptMethod);
+                SetMethod_InputField(TxtST_ExptMethod, MyItem_Info.ST_ExptMethod);
+            }
+
+            // The vehicle and item codes of the line are read from the database, as the caller
+            // may not have loaded their tables.
+            mTable = GetLineRecord(CDS_TableInfo.CD1Table.CD1_ItemVehicle, mKeyField);
+            if (mTable.Rows.Count > 0)
+            {
+                MyVehicle_Info = MyVehicle_Class.Update_FieldName(mTable.Rows[0]);
+                TxtWithVehicle.Checked = true;
+                TxtVehicle_Brand.Text = MyVehicle_Info.Brand;
+                TxtVehicle_Model.Text = MyVehicle_Info.Model;
+                TxtVehicle_EngineNo.Text = MyVehicle_Info.Engine_No;
+                TxtVehicle_ChasisNo.Text = MyVehicle_Info.Chasis_No;
+                TxtVehicle_CC.Text = MyVehicle_Info.Vehicle_CC;
+                TxtVehicle_Year.DateTime = MyVehicle_Info.Manufactured_Year;
+            }
+
+            mTable = GetLineRecord(CDS_TableInfo.CD1Table.CD1_ItemIC, mKeyField);
+            if (mTable.Rows.Count > 0)
+            {
+                MyItemCode_Info = MyItemCode_Class.Update_FieldName(mTable.Rows[0]);
+                TxtIC_WithIC.Checked = true;
+                TxtIC1_Type.EditValue = MyItemCode_Info.IC1_Type;
+                TxtIC1_HS.Text = MyItemCode_Info.IC1_HS;
+                TxtIC2_Type.EditValue = MyItemCode_Info.IC2_Type;
+                TxtIC2_HS.Text = MyItemCode_Info.IC2_HS;
+                TxtIC3_Type.EditValue = MyItemCode_Info.IC3_Type;
+                TxtIC3_HS.Text = MyItemCode_Info.IC3_HS;
+                TxtIC4_Type.EditValue = MyItemCode_Info.IC4_Type;
+                TxtIC4_HS.Text = MyItemCode_Info.IC4_HS;
+                TxtIC5_Type.EditValue = MyItemCode_Info.IC5_Type;
+                TxtIC5_HS.Text = MyItemCode_Info.IC5_HS;
+            }
+        }
+
+        private DataTable GetLineRecord(string mTableName, string mLineNo)
+        {
+            string SQLStr = "Select * from " + mTableName + " where BranchID = ? and Job_No = ? and Line_No = ?";
+            CDSConnect.DBConnect.GetTableRecords(mTableName, SQLStr, ref CDS_DBDataset, Item_Key.BranchID, Item_Key.Job_No, mLineNo);
+            return CDS_DBDataset.Tables[mTableName];
+        }
+
+        /// <summary>
+        /// Chooses the "code - text" entry of the stored code.
+        /// </summary>
+        private void SetMethod_InputField(ComboBoxEdit mInput, string mCode)
+        {
+            foreach (object mItem in mInput.Properties.Items)
+            {
+                if (mItem.ToString().Split('-')[0].Trim() == mCode)
+                { mInput.EditValue = mItem; }
+            }
         }
 
         #endregion

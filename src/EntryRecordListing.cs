@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 //Class Calling
 using SolvoRio.IXNEDEX_CDS.ApplInfo;
 using SolvoRio.IXNEDEX_CDS.CD9_DBClass;
+using SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass;
 using SolvoRio.IXNEDEX_CDS.StandardClass;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Library_Resources;
@@ -246,9 +247,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                     // Job_No and marks them deleted, so a job listed twice by the join is removed
                     // in one pass.
                     Delete_K9TableRecord();
-                    // Calling Delete again on a row already marked deleted in the helper leaves it
-                    // deleted. Rows are only marked in the DataSet here; nothing in this method
-                    // writes the change back to the database.
+                    // The helper has already deleted the job's rows from the database and taken
+                    // them out of the listing; Delete on such a row does nothing.
                     foundRows[i].Delete();
                 }
             }
@@ -282,8 +282,37 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 foundRows[i].Delete();
             }
 
-            string DFTable = K9Table_JobTrader;
+            // The header delete reads only BranchID and Job_No, the header's own columns of the
+            // join (the trader's come as BranchID1, Job_No1).
+            MainKey.TableName = K9Table_Header;
+            new Header_DBClass().DeleteRecord_DBAdapter(MainKey, ref CDS_DBDataset, CDS_DBAccess);
 
+            //------The job's rows that hang on the header, loaded apart from the listing's tables
+            DBConnect_Value JobConnect = new DBConnect_Value();
+            JobConnect.DBConnect = CDS_DBAccess;
+            JobConnect.DBDataset = new DataSet();
+            CD9_LoadTables.LoadAll_TrxTables(MainKey, ref JobConnect);
+            DataSet JobDataset = JobConnect.DBDataset;
+
+            string DFTable = K9Table_JobTrader;
+            Delete_JobTableRecord(new JobTrader_DBClass(), DFTable, ref JobDataset);
+            Delete_JobTableRecord(new CargoInvoice_DBClass(), K9Table_CargoInvoice, ref JobDataset);
+            Delete_JobTableRecord(new Shipment_DBClass(), K9Table_Shipment, ref JobDataset);
+            Delete_JobTableRecord(new WorkNote_DBClass(), CDS_TableInfo.CD9Table.WorkNote, ref JobDataset);
+            Delete_JobTableRecord(new ExemptionType_DBClass(), CDS_TableInfo.CD9Table.ExemptionType, ref JobDataset);
+            Delete_JobTableRecord(new WareHouse_DBClass(), CDS_TableInfo.CD9Table.Warehouse, ref JobDataset);
+            Delete_JobTableRecord(new Container_DBClass(), CDS_TableInfo.CD9Table.Container, ref JobDataset);
+            Delete_JobTableRecord(new SDocument_DBClass(), CDS_TableInfo.CD9Table.SDocuments, ref JobDataset);
+            Delete_JobTableRecord(new Items_DBClass(), CDS_TableInfo.CD9Table.CargoItems, ref JobDataset);
+        }
+        private void Delete_JobTableRecord<T>(K9_SaveRecord<T> DBClass, string sTableName, ref DataSet JobDataset) where T : class, new()
+        {
+            MainKey.TableName = sTableName;
+            foreach (DataRow TmpDataRow in JobDataset.Tables[sTableName].Select())
+            {
+                TmpDataRow.Delete();
+            }
+            DBClass.DeleteRecord_DBAdapter(MainKey, ref JobDataset, CDS_DBAccess);
         }
         private void gridView1_CustomColumnDisplayText
         (object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)

@@ -25,7 +25,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private string K1Table_JobTrader;
         private string K1Table_Container;
 
-        string DBTableName = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.CD1_Items;
+        string DBTableName = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD9Table.CargoItems;
 
         int[] mPointer = new int[1];
         string EntryMode = "";

@@ -177,10 +177,10 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void Init_TableName()
         {
-            K1Table_JobHeader = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.JobHeader;
-            K1Table_CargoInvoice = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.CargoInvoice;
-            K1Table_JobTrader = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.JobTrader;
-            K1Table_Container = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.Container;
+            K1Table_JobHeader = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD9Table.JobHeader;
+            K1Table_CargoInvoice = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD9Table.CargoInvoice;
+            K1Table_JobTrader = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD9Table.JobTrader;
+            K1Table_Container = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD9Table.Container;
         }
 
         private void GetLocalTrader()
@@ -224,13 +224,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                     CDSItemKey.NoOfItem = 1;
                 else
                     CDSItemKey.NoOfItem = NoOfItem + 1;   
+                Open_ItemEntry();
             }
         }
 
         private void DeleteRecord()
         {
-            // Only the first ticked row is removed, even when several are ticked. Delete only
-            // marks the row in the DataSet; nothing here writes the change back to the database.
+            // Only the first ticked row is removed, even when several are ticked. The line goes
+            // from the database too, with its vehicle details and item codes.
             DataRow[] SelRow = CDS_DBDataset.Tables[DBTableName].Select("SELECT ='true'");
             DataRow dRow;
 
@@ -240,7 +241,31 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
 
             dRow = SelRow[0];
+            object[] mLineKey = { dRow["BranchID"], dRow["Job_No"], dRow["ITEM_NO"] };
             dRow.Delete();
+            Job_Key.TableName = DBTableName;
+            new CD9_DBClass.K9_DBClass.Items_DBClass().DeleteRecord_DBAdapter(Job_Key, ref CDS_DBDataset, CDS_DBAccess);
+            foreach (string mTable in new string[] { SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.CD1_ItemVehicle,
+                                                     SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD1Table.CD1_ItemIC })
+            {
+                CDS_DBAccess.ExecuteCommand("Delete from " + mTable + " where BranchID = ? and Job_No = ? and Line_No = ?", mLineKey);
+            }
+        }
+
+        private void Open_ItemEntry()
+        {
+            Library_Resources.DBConnect_Value CDS_Connect = Library_Resources.DBTools.GetDBConnect_Value();
+            Library_Resources.DBConnect_Value TableConnect = Library_Resources.DBTools.GetDBConnect_Value();
+            CDS_Connect.DBConnect = CDS_DBAccess;
+            CDS_Connect.DBDataset = CDS_DBDataset;
+            TableConnect.DBConnect = Table_DBAccess;
+            TableConnect.DBDataset = Table_DBDataset;
+
+            Form EachItemEntry_Form = new EachItemEntry(CDSItemKey, ref CDS_Connect, TableConnect);
+            EachItemEntry_Form.ShowDialog();
+
+            // The grid then shows the job's lines as they are stored.
+            Open_JobTables();
         }
 
 
@@ -305,6 +330,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
 
             EntryMode = "EDIT";
+            Open_ItemEntry();
         }
 
         private void btnNew_Click(object sender, System.EventArgs e)
@@ -320,6 +346,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 CDSItemKey.NoOfItem = 1;
             else
                 CDSItemKey.NoOfItem = NoOfItem + 1;   
+            Open_ItemEntry();
         }
 
         private void BtnExit_Click(object sender, System.EventArgs e)

@@ -470,9 +470,19 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             bool lTrue = false;
 
-            // In duplicate mode the selection is only queried; no screen is opened and nothing is
-            // written.
             DataRow[] mRow = CDS_DBDataset.Tables[JobList_DBTable].Select("SELECT ='true'");
+            if (mRow.Length == 1)
+            {
+
+                MainKey.Job_No = mRow[0]["JOB_NO"].ToString();
+
+                Form fFormEdit = new SolvoRio.IXNEDEX.CDSuite.CDS_K9.DuplicateRecord(MainKey.Job_No, ref lTrue);
+                FormTools.OpenSecondForm(ref fFormEdit, "Duplicate Record", this);
+            }
+            else
+            {
+                MessageBox.Show("Please select one record.", "Duplicate Record Screen");
+            }
         }
 
         private void gridJobListing_MouseDoubleClick(object sender, MouseEventArgs e)

@@ -164,33 +164,75 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
 		private void UpdateFieldName_LocalTrader()
 		{
-
+			SaveTableRecord_LocalTrader();
 		}
 
 		private void UpdateFieldName_OverseaTrader()
 		{
-
+			SaveTableRecord_OverseaTrader();
 		}
 
 
 		private void UpdateFieldName_CargoInvoiceDetails()
 		{
-			
+			string[] Arrayline;
+			char[] splitter = {'-'};
+
+			MyCargoInv_Info = MyCargoInv_Class.Init_FieldName();
+			MyCargoInv_Info.BranchID = GlobalParameter.BranchID;
+			MyCargoInv_Info.Job_No = this.TxtJobNo.Text.ToString().Trim();
+
+			Arrayline = this.TxtCargoClass.Text.ToString().Split(splitter);
+			MyCargoInv_Info.Cargo_Class = Arrayline[0].Trim();
+			MyCargoInv_Info.Cargo_Desc1 = this.TxtCargoDescription1.Text.ToString();
+			MyCargoInv_Info.Cargo_Desc2 = this.TxtCargoDescription2.Text.ToString();
+			MyCargoInv_Info.Package_No = Convert.ToDecimal(this.TxtPackageNo.Text);
+
+			Arrayline = this.TxtPackageType.Text.ToString().Split(splitter);
+			MyCargoInv_Info.Package_Type = Arrayline[0].Trim();
+
+			MyCargoInv_Info.Grs_Weight = Convert.ToDecimal(this.TxtGrossWT.Text);
+			MyCargoInv_Info.Grs_Unit = this.TxtGrsWTUnit.Text.ToString();
+			MyCargoInv_Info.Volume = Convert.ToDecimal(this.TxtVolume.Text);
+			MyCargoInv_Info.Volume_Unit = this.TxtVolumeUnit.Text.ToString();
+
+			MyCargoInv_Info.Invoice_No = this.TxtInvoiceNo.Text.ToString().Trim();
+			MyCargoInv_Info.Invoice_Value = Convert.ToDecimal(this.TxtInvoiceValue.Text);
+			MyCargoInv_Info.IncoTerm = this.TxtIncoterm.Text.ToString().Trim();
+			MyCargoInv_Info.Invoice_Date = Convert.ToDateTime(this.TxtInvoiceDate.DateTime.ToShortDateString());
+			MyCargoInv_Info.Inv_Curr = this.TxtInvCurrency.Text.ToString().Trim();
+			MyCargoInv_Info.Exchange_Rate = Convert.ToDecimal(this.TxtInvoiceExRate.Text);
+
+			ApplKey.TableName = Table_CargoInvoice;
+			ApplKey.BranchID = GlobalParameter.BranchID;
+			ApplKey.Job_No = MyHeader_Info.Job_No;
+			ApplKey.EntryMode = FormEntryMode.ToUpper();
+			ApplKey = K9_SeekKey.JobCargoInv_SeekKey(ApplKey);
+			MyCargoInv_Class.SaveRecord_DBAdapter(ApplKey, ref CDS_DBDataset, CDS_DBAccess, MyCargoInv_Info);
 		}
 
 		private void UpdateFieldName_ShipmentDetails()
 		{
 			string[] Arrayline;
-			string ShipmentBillNo;
 			char[] splitter = {'-'};
+
+			MyShipment_Info = MyShipment_Class.Init_FieldName();
+			MyShipment_Info.BranchID = GlobalParameter.BranchID;
+			MyShipment_Info.Job_No = this.TxtJobNo.Text.ToString().Trim();
 
 			string	Expression=this.TxtVesselID.Text.ToString();
 			Arrayline = Expression.Split(splitter);
-			ShipmentBillNo = "";
 
-			switch (ShipmentBillNo)
+			// Only the sea page is stored, as in the main entry
+			switch (MyHeader_Info.Trpt_Mode.Trim())
 			{
 				case "1":
+					MyShipment_Info.VesselID = Arrayline[0];
+					if (this.dateEdit1.Text.Length > 0)
+					{ MyShipment_Info.SchdETA_Date = this.dateEdit1.DateTime; }
+					MyShipment_Info.Master_MFT = this.TxtOBLNo.Text.ToString().Trim();
+					Arrayline = this.TxtEntryPort.Text.ToString().Split(splitter);
+					MyShipment_Info.Discharge_Port = Arrayline[0];
 					break;
 
 				case "3":
@@ -202,11 +244,83 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 				default:
 					break;
 			}
+
+			ApplKey.TableName = Table_Shipment;
+			ApplKey.BranchID = GlobalParameter.BranchID;
+			ApplKey.Job_No = MyHeader_Info.Job_No;
+			ApplKey.EntryMode = FormEntryMode.ToUpper();
+			ApplKey = K9_SeekKey.JobShipment_SeekKey(ApplKey);
+			MyShipment_Class.SaveRecord_DBAdapter(ApplKey, ref CDS_DBDataset, CDS_DBAccess, MyShipment_Info);
 		}
 
-		private void UpdateFieldName_JobHeader()
+		private void UpdateFieldName_WarehouseDetails()
 		{
+			string[] Arrayline;
+			char[] splitter = {'-'};
+			CD9_DBClass.K9_DBClass.WareHouse_DBClass MyWHouse_Class = new CD9_DBClass.K9_DBClass.WareHouse_DBClass();
+			DBBaseClass.Warehouse_BaseClass.Entity_FieldName MyWHouse_Info = MyWHouse_Class.Init_FieldName();
 
+			MyWHouse_Info.BranchID = GlobalParameter.BranchID;
+			MyWHouse_Info.Job_No = this.TxtJobNo.Text.ToString().Trim();
+			Arrayline = this.TxtWarehouse.Text.ToString().Split(splitter);
+			MyWHouse_Info.WHse_code = Arrayline[0].Trim();
+			MyWHouse_Info.WHse_Name = this.TxtWarehouse_Name.Text.ToString().Trim();
+			MyWHouse_Info.WHse_Address1 = this.TxtWarehouse_Address1.Text.ToString().Trim();
+			MyWHouse_Info.WHse_Address2 = this.TxtWarehouse_Address2.Text.ToString().Trim();
+			MyWHouse_Info.WHse_Address3 = this.TxtWarehouse_Address3.Text.ToString().Trim();
+			Arrayline = this.TxtLicenseType.Text.ToString().Split(splitter);
+			MyWHouse_Info.License_Type = Arrayline[0].Trim();
+			MyWHouse_Info.License_No = this.TxtLicenseNo.Text.ToString().Trim();
+			// Here TxtStation is the warehouse station
+			Arrayline = this.TxtStation.Text.ToString().Split(splitter);
+			MyWHouse_Info.Station = Arrayline[0].Trim();
+			MyWHouse_Info.Deposit_RecptNo = this.TxtReptNo.Text.ToString().Trim();
+			MyWHouse_Info.Deposit_Date = Tools.Format_InputDate(this.TxtDepositDate);
+			MyWHouse_Info.Register_Date = Tools.Format_InputDate(this.TxtRegisterDate);
+
+			ApplKey.TableName = ApplInfo.CDS_TableInfo.CD9Table.Warehouse;
+			ApplKey.BranchID = GlobalParameter.BranchID;
+			ApplKey.Job_No = MyHeader_Info.Job_No;
+			ApplKey.EntryMode = FormEntryMode.ToUpper();
+			ApplKey = K9_SeekKey.Warehouse_SeekKey(ApplKey);
+			MyWHouse_Class.SaveRecord_DBAdapter(ApplKey, ref CDS_DBDataset, CDS_DBAccess, MyWHouse_Info);
+		}
+
+		/// <summary>
+		/// Saves the header; a job number that exists is refused in New mode.
+		/// </summary>
+		private bool UpdateFieldName_JobHeader()
+		{
+			string[] Arrayline;
+			char[] splitter = {'-'};
+
+			MyHeader_Info = MyHeader_Class.Init_FieldName();
+			MyHeader_Info.BranchID = GlobalParameter.BranchID;
+			MyHeader_Info.Job_No = this.TxtJobNo.Text.Trim();
+			Arrayline = this.TxtTransportMode.Text.ToString().Split(splitter);
+			MyHeader_Info.Trpt_Mode = Arrayline[0];
+			MyHeader_Info.Open_Date = Convert.ToDateTime(this.TxtOpenDate.DateTime.ToShortDateString());
+			Arrayline = this.TxtTrxType.Text.ToString().Split(splitter);
+			MyHeader_Info.Trx_Type = Arrayline[0];
+			MyHeader_Info.LT_Code = this.TxtLTCode.Text.ToString().Trim();
+			MyHeader_Info.OT_Code = this.TxtOTCode.Text.ToString().Trim();
+			MyHeader_Info.Applicant = this.TxtApplicant.Text.ToString().Trim();
+
+			ApplKey.TableName = Table_Header;
+			ApplKey.BranchID = GlobalParameter.BranchID;
+			ApplKey.Job_No = MyHeader_Info.Job_No;
+			ApplKey.EntryMode = FormEntryMode.Trim().ToUpper();
+			ApplKey = K9_SeekKey.JobHeader_SeekKey(ApplKey);
+
+			if (ApplKey.EntryMode == "NEW" && MyHeader_Class.CheckRecordExist(ApplKey, CDS_DBAccess))
+			{
+				MessageBox.Show("Job No already exits.");
+				this.TxtJobNo.Focus();
+				return(false);
+			}
+
+			MyHeader_Class.SaveRecord_DBAdapter(ApplKey, ref CDS_DBDataset, CDS_DBAccess, MyHeader_Info);
+			return(true);
 		}
 
 		private void btnVolUnit_Click(object sender, System.EventArgs e)

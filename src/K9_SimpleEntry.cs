@@ -187,22 +187,34 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void btnSave_Click(object sender, System.EventArgs e)
         {
+            SaveRecord_SimpleEntry();
+        }
+
+        private bool SaveRecord_SimpleEntry()
+        {
             bool flag = false;
 
             flag=CheckMandatory_InputFields();
-            if (!flag) return;
+            if (!flag) return flag;
 
-            UpdateFieldName_JobHeader();
+            flag = UpdateFieldName_JobHeader();
+            if (!flag) return flag;
             UpdateFieldName_LocalTrader();
             UpdateFieldName_OverseaTrader();
-
+            SaveTableRecord_Applicant();
+            UpdateFieldName_CargoInvoiceDetails();
             UpdateFieldName_ShipmentDetails();
+            UpdateFieldName_WarehouseDetails();
+
+            // The job is now a database record: a later save updates it
+            FormEntryMode = "EDIT";
 
 
             btnSave.Enabled = false;
             TxtJobNo.Enabled = false;
             // to show as database record
             TxtJobNo.Properties.Appearance.ForeColor = Color.SlateBlue;
+            return flag;
         }
         private bool MandatoryFields()
         {
@@ -246,6 +258,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void BtnSaveNext_Click(object sender, System.EventArgs e)
         {
             if (!MandatoryFields()) return;
+            if (!SaveRecord_SimpleEntry()) return;
             this.Close();
         }
 
@@ -296,7 +309,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             ApplKey.TableName = CDS_TableInfo.CD9Table.JobTrader;
             ApplKey.BranchID = GlobalParameter.BranchID;
             ApplKey.Job_No = MyHeader_Info.Job_No;
-            ApplKey.Type = Convert.ToString(IXNEDEX_CDS.ApplInfo.BPartner_Type.Local);
+            ApplKey.Type = MyTrader_Info.Type.ToString();
             ApplKey.EntryMode = FormEntryMode.ToUpper();
 
             ApplKey = K9_SeekKey.JobTrader_SeekKey(ApplKey);
@@ -308,7 +321,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void TxtApplicant_Leave(object sender, System.EventArgs e)
         {
             if (TxtApplicant.Text != "")
-            { Get_LocalTraderInfo(); }
+            { Get_ApplicantInfo(); }
 
         }
 
@@ -623,7 +636,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         #region Applicant Info
         private void Get_ApplicantInfo()
         {
-
+            ApplKey.BranchID = GlobalParameter.BranchID;
+            ApplKey.TableKey1 = TxtApplicant.Text.ToString().Trim();
+            ApplKey.Type = "9";
+            ApplKey.TableName = IXNEDEX.StandardForm.TableName.LocalTrader;
+            Fetch_TraderPartner(ApplKey);
+            TxtPopup_Applicant.Focus();
         }
 
         private void DisplayApplicant()

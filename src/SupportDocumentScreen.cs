@@ -502,7 +502,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
             else
             {
-                lTrue = Tools.CheckInputField_NotkEmpty(ref dxValidationProvider1, TxtSDCode);
+                lTrue = Tools.CheckInputField_NotkEmpty(ref dxValidationProvider1, TxtSD_RefNo);
                 if (lTrue == false)
                 {
                     TxtSD_RefNo.Focus();
@@ -560,7 +560,36 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 		private void UpdateFieldName_SDocumentInfo()
 		{
 			string[] nRtnVal;
+			// An edit keeps the counter of the ticked document, so the save goes over that row; a
+			// new document keeps counter 0 and gets the job's next one.
+			decimal nCounter = MySDocument_Info.Int_Counter;
 
+			MySDocument_Info = MySDocument_Class.Init_FieldName();
+			MySDocument_Info.BranchID = MyHeader_Info.BranchID;
+			MySDocument_Info.Job_No   = MyHeader_Info.Job_No;
+
+			// List texts are stored as the code before the first '-'.
+			nRtnVal = TxtSDCode.Text.Split('-');
+			MySDocument_Info.SD_Code = nRtnVal[0].Trim();
+			MySDocument_Info.Ref_No  = TxtSD_RefNo.Text.Trim();
+			nRtnVal = TxtSDStation.Text.Split('-');
+			MySDocument_Info.Station = nRtnVal[0].Trim();
+			nRtnVal = TxtSD_DateType.Text.Split('-');
+			MySDocument_Info.Date_Type  = nRtnVal[0].Trim();
+			MySDocument_Info.Date_Value = Tools.Format_InputDate(TxtSD_DateValue);
+			if (EntryMode.ToUpper() == "EDIT")
+				MySDocument_Info.Int_Counter = nCounter;
+
+			Job_Key.TableName = Table_SDocument;
+			Job_Key.BranchID  = MySDocument_Info.BranchID;
+			Job_Key.Job_No    = MySDocument_Info.Job_No;
+			Job_Key.TableKey1 = MySDocument_Info.SD_Code;
+			Job_Key.TableKey2 = MySDocument_Info.Int_Counter.ToString();
+			Job_Key.EntryMode = EntryMode.ToUpper();
+			Job_Key = K9_SeekKey.JobSDocument_SeekKey(Job_Key);
+
+			if (MySDocument_Class.SaveRecord_DBAdapter(Job_Key, ref CDS_DBDataset, CDS_DBAccess, MySDocument_Info) == false)
+				System.Windows.Forms.MessageBox.Show("Fail to update.", "S/Documents Details");
 		}
 
 		#region DocumentView Event Handling
@@ -654,10 +683,17 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 		
 		private void GetFieldName_SDocument(DataRow dr)
 		{
+			MySDocument_Info = MySDocument_Class.Update_FieldName(dr);
 		}
 		
 		private void SaveTo_InputFields()
 		{
+			Display_InputField.TextValue(TxtSDCode,       MySDocument_Info.SD_Code);
+			Display_InputField.TextValue(TxtSDStation,    MySDocument_Info.Station);
+			Display_InputField.TextValue(TxtSD_RefNo,     MySDocument_Info.Ref_No);
+			// The date type combo holds the whole "code - text" entry of the stored code.
+			Display_InputField.TextValue(TxtSD_DateType,  ScanArrayValue.GetArray(MySDocument_Info.Date_Type, SMKTable_FixArray.Date_Type, 1, FixArray_ReturnValue.ArrayValue));
+			Display_InputField.TextValue(TxtSD_DateValue, MySDocument_Info.Date_Value);
 		}
 		
 		#endregion
@@ -713,8 +749,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 			DataRow dr     = null;
 			DataRow[] drArray = null;
 			
-			// Every ticked row is marked deleted in the dataset; rows stay in the table as Deleted
-			// until the changes are accepted or written.
+			// Every ticked row is marked deleted in the dataset, and the document class then deletes
+			// those rows from SystemDB.
 			drArray = this.CDS_DBDataset.Tables[DBTableName].Select("SELECT ='true'");
 			
 			if (drArray.Length == 0)
@@ -727,6 +763,10 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 				dr = drArray[n];
 				dr.Delete();
 			}
+
+			Job_Key.TableName = DBTableName;
+			if (MySDocument_Class.DeleteRecord_DBAdapter(Job_Key, ref CDS_DBDataset, CDS_DBAccess) == false)
+				System.Windows.Forms.MessageBox.Show("Fail to update.", "Delete");
 		}
 
 		#endregion

@@ -150,7 +150,9 @@ CREATE TABLE CD9_SDocuments (
 );
 
 -- ITEM_NO is the line number ("0001"); HS_CODE the PDK code, AHTN_CODE the AHTN code, HS_TYPE
--- which of them applies (P / A), shown in the grid's HS band as TYPE.
+-- which of them applies (P / A), shown in the grid's HS band as TYPE. The exemption methods are
+-- codes (N, E, T). The item listing's grid reads the line under its own names: Int_LineNo,
+-- Item_Desc1, PDK_CODE, STAT_QTY, STAT_UNIT, ITEM_AMOUNT are those columns under that name.
 CREATE TABLE CD9_CargoItems (
     BranchID        VARCHAR(3)  COLLATE RTRIM NOT NULL,
     Job_No          VARCHAR(10) COLLATE RTRIM NOT NULL,
@@ -168,6 +170,14 @@ CREATE TABLE CD9_CargoItems (
     DECLARE_QTY     NUMERIC(15,3),
     DECLARE_UNIT    VARCHAR(3),
     DECLARE_AMOUNT  NUMERIC(15,2),
+    Import_ExptMethod VARCHAR(1),
+    ST_ExptMethod   VARCHAR(1),
+    Int_LineNo      INTEGER GENERATED ALWAYS AS (CAST(ITEM_NO AS INTEGER)) VIRTUAL,
+    Item_Desc1      VARCHAR(60) GENERATED ALWAYS AS (AHTN_DESC1) VIRTUAL,
+    PDK_CODE        VARCHAR(15) GENERATED ALWAYS AS (HS_CODE) VIRTUAL,
+    STAT_QTY        NUMERIC(15,3) GENERATED ALWAYS AS (START_QTY) VIRTUAL,
+    STAT_UNIT       VARCHAR(3) GENERATED ALWAYS AS (START_UNIT) VIRTUAL,
+    ITEM_AMOUNT     NUMERIC(15,2) GENERATED ALWAYS AS (DECLARE_AMOUNT) VIRTUAL,
     PRIMARY KEY (BranchID, Job_No, ITEM_NO)
 );
 
@@ -249,10 +259,22 @@ CREATE TABLE CD1_Items (
     PRIMARY KEY (BranchID, Job_No, Int_LineNo)
 );
 
+-- An item line's item codes and vehicle details (K9 lines' too: the item screen keeps them
+-- here), a row per line.
 CREATE TABLE CD1_ItemIC (
     BranchID        VARCHAR(3)  COLLATE RTRIM NOT NULL,
     Job_No          VARCHAR(10) COLLATE RTRIM NOT NULL,
     Line_No         VARCHAR(4)  COLLATE RTRIM NOT NULL,
+    IC1_Type        VARCHAR(10),
+    IC1_HS          VARCHAR(15),
+    IC2_Type        VARCHAR(10),
+    IC2_HS          VARCHAR(15),
+    IC3_Type        VARCHAR(10),
+    IC3_HS          VARCHAR(15),
+    IC4_Type        VARCHAR(10),
+    IC4_HS          VARCHAR(15),
+    IC5_Type        VARCHAR(10),
+    IC5_HS          VARCHAR(15),
     PRIMARY KEY (BranchID, Job_No, Line_No)
 );
 
@@ -260,5 +282,11 @@ CREATE TABLE CD1_ItemVehicle (
     BranchID        VARCHAR(3)  COLLATE RTRIM NOT NULL,
     Job_No          VARCHAR(10) COLLATE RTRIM NOT NULL,
     Line_No         VARCHAR(4)  COLLATE RTRIM NOT NULL,
+    Brand           VARCHAR(30),
+    Model           VARCHAR(30),
+    Engine_No       VARCHAR(30),
+    Chasis_No       VARCHAR(30),
+    Vehicle_CC      VARCHAR(10),
+    Manufactured_Year DATETIME,
     PRIMARY KEY (BranchID, Job_No, Line_No)
 );

@@ -41,7 +41,8 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage SelectedTabPage
         {
-            get { return SelectedTab as XtraTabPage; }
+            // A closed (disposed) control has no pages left: no page is selected.
+            get { return SelectedIndex < TabPages.Count ? SelectedTab as XtraTabPage : null; }
             set
             {
                 if (value == null) return;

@@ -42,6 +42,61 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         /// <summary>
+        /// Clicks the check box of the grid's row whose field shows the text, as a mouse click does.
+        /// </summary>
+        public static void Tick(DevExpress.XtraGrid.GridControl grid, string sField, string sText)
+        {
+            DataGridView rows = ShownGrid(grid);
+            DataGridViewRow row = FindRow(rows, sField, sText);
+            DataGridViewColumn check = rows.Columns.Cast<DataGridViewColumn>()
+                .Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit);
+            Raise(rows, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(check.Index, row.Index, 0, 0,
+                new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+        }
+
+        /// <summary>
+        /// Focuses the grid's row whose field shows the text and double-clicks it.
+        /// </summary>
+        public static void DoubleClick(DevExpress.XtraGrid.GridControl grid, string sField, string sText)
+        {
+            DataGridView rows = ShownGrid(grid);
+            DataGridViewRow row = FindRow(rows, sField, sText);
+            rows.CurrentCell = row.Cells[0];
+            Raise(rows, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+        }
+
+        /// <summary>
+        /// The texts the grid shows, a row of column texts per data row (the auto-filter row left out).
+        /// </summary>
+        public static List<string[]> ShownRows(DevExpress.XtraGrid.GridControl grid)
+        {
+            return ShownGrid(grid).Rows.Cast<DataGridViewRow>().Where(r => (int)r.Tag >= 0)
+                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue)).ToArray())
+                .ToList();
+        }
+
+        private static DataGridView ShownGrid(DevExpress.XtraGrid.GridControl grid)
+        {
+            Application.DoEvents();
+            return grid.Controls.OfType<DataGridView>().Single();
+        }
+
+        private static DataGridViewRow FindRow(DataGridView rows, string sField, string sText)
+        {
+            int col = rows.Columns.Cast<DataGridViewColumn>()
+                .Single(c => ((DevExpress.XtraGrid.Columns.GridColumn)c.Tag).FieldName == sField).Index;
+            return rows.Rows.Cast<DataGridViewRow>()
+                .Single(r => (int)r.Tag >= 0 && Convert.ToString(r.Cells[col].FormattedValue).Trim() == sText);
+        }
+
+        private static void Raise(Control control, string sMethod, EventArgs e)
+        {
+            control.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Runs the action; each message box or modal dialog it opens is passed to the handler
         /// (null: answered Yes) and its text recorded. Returns the texts in order.
         /// </summary>

@@ -69,13 +69,12 @@ namespace SolvoRio.Library_Resources
     public static class Operator
     {
         /// <summary>
-        /// The location condition appended after "Select * from T". None is returned: the callers
-        /// bind no parameters, and a value written into the SQL text would break the rule that
-        /// values go as parameters; the query then takes every branch's rows.
+        /// The location condition appended after "Select * from T": the rows of one branch. The
+        /// caller binds the program's branch (GlobalParameter.BranchID) to its '?'.
         /// </summary>
         public static string GetLocationCode_Statement()
         {
-            return "";
+            return " where BranchID = ?";
         }
     }
 

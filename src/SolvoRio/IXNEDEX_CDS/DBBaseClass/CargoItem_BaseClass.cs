@@ -1,7 +1,8 @@
 namespace SolvoRio.IXNEDEX_CDS.DBBaseClass
 {
     /// <summary>
-    /// An item line of a job: one row per BranchID + Job_No + Line_No ("0001").
+    /// An item line of a job: one row per BranchID + Job_No + Line_No ("0001"). The exemption
+    /// methods are codes ("N", "E", "T").
     /// </summary>
     public class CargoItem_BaseClass
     {
@@ -22,6 +23,8 @@ namespace SolvoRio.IXNEDEX_CDS.DBBaseClass
             public decimal Decl_Qty;
             public string Decl_Unit = "";
             public decimal Item_Amount;
+            public string Import_ExptMethod = "";
+            public string ST_ExptMethod = "";
         }
     }
 }

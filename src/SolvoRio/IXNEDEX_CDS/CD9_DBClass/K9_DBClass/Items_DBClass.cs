@@ -3,9 +3,10 @@ using SolvoRio.IXNEDEX_CDS.DBBaseClass;
 namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
 {
     /// <summary>
-    /// A job's item lines, a row per Line_No, under the names of the main entry's item grid.
+    /// A job's item lines, a row per Line_No, under the names of the main entry's item grid;
+    /// the item listing takes a line from its row and deletes ticked lines.
     /// </summary>
-    public class Items_DBClass : K9_SaveRecord<CargoItem_BaseClass.Entity_FieldName>
+    public class Items_DBClass : K9_ListRecord<CargoItem_BaseClass.Entity_FieldName>
     {
         public Items_DBClass() : base(new[] { "BranchID", "Job_No", "Line_No" },
             "Line_No=ITEM_NO", "PDK_HS=HS_CODE", "AHTN_HS=AHTN_CODE", "Description1=AHTN_DESC1",

@@ -6,7 +6,7 @@ using SolvoRio.Library_Resources;
 namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
 {
     /// <summary>
-    /// A record the screens start new and save.
+    /// A record the screens start new, save, and delete (the rows marked deleted).
     /// </summary>
     public abstract class K9_SaveRecord<T> : K9_DBRecord<T> where T : class, new()
     {
@@ -22,6 +22,11 @@ namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
         public bool SaveRecord_DBAdapter(Appl_MainKey pKey, ref DataSet pDataset, DBMethods pDBAccess, T pRecord)
         {
             return Save(pKey, ref pDataset, pDBAccess, pRecord);
+        }
+
+        public bool DeleteRecord_DBAdapter(Appl_MainKey pKey, ref DataSet pDataset, DBMethods pDBAccess)
+        {
+            return Delete(pKey, ref pDataset, pDBAccess);
         }
     }
 
@@ -44,7 +49,7 @@ namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
     }
 
     /// <summary>
-    /// A record listed in a grid, taken from its row and deleted by ticking rows.
+    /// A record listed in a grid and taken from its row.
     /// </summary>
     public abstract class K9_ListRecord<T> : K9_SaveRecord<T> where T : class, new()
     {
@@ -58,11 +63,6 @@ namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
         public T Update_FieldName(DataRow pRow)
         {
             return FromRow(pRow);
-        }
-
-        public bool DeleteRecord_DBAdapter(Appl_MainKey pKey, ref DataSet pDataset, DBMethods pDBAccess)
-        {
-            return Delete(pKey, ref pDataset, pDBAccess);
         }
     }
 }

@@ -5,7 +5,7 @@ namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
     /// <summary>
     /// A job's warehouse.
     /// </summary>
-    public class WareHouse_DBClass : K9_SaveRecord<Warehouse_BaseClass.Entity_FieldName>
+    public class WareHouse_DBClass : K9_FetchRecord<Warehouse_BaseClass.Entity_FieldName>
     {
         public WareHouse_DBClass() : base(new[] { "BranchID", "Job_No" })
         {
