@@ -506,6 +506,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             char[] spliter1 = { '-' };
             strArry = strVal.Split(spliter1);
             K9Key.TableKey1 = strArry[0].Trim();
+            // The narrow look-up shows only its button; the code box beside it shows the code.
+            textEdit1.Text = K9Key.TableKey1;
 
             WHTable_Info = WHTable_Class.Fetch_Record(K9Key, TableDBDataset);
             Display_WarehouseInfo();

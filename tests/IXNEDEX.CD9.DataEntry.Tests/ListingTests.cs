@@ -156,26 +156,6 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             main.Close();
         }
 
-        [Fact]
-        public void ZZShot()
-        {
-            MainWindow main = FormDriver.Start();
-            AddJob("J1", "Alpha Trading", "1", "IM01");
-            AddJob("J2", "Beta Imports", "4", "IM02");
-            AddJob("J3", "Gamma Goods", "3", "TR01");
-            Form l1 = FormDriver.Open(main, "Containers");
-            Form listing = FormDriver.Open(main, "K9 Edit");
-            FormDriver.Tick(Grid(listing), "Job_No", "J2");
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-            System.Diagnostics.Process.Start("import", "-window root /tmp/listing_edit.png").WaitForExit();
-            listing.Close();
-            l1.Activate();
-            FormDriver.Tick(Grid(l1), "Job_No", "J3");
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-            System.Diagnostics.Process.Start("import", "-window root /tmp/listing_ct.png").WaitForExit();
-            main.Close();
-        }
-
         private static GridControl Grid(Form listing)
         {
             return FormDriver.Find<GridControl>(listing, "gridJobListing");

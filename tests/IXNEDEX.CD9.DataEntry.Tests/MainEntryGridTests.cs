@@ -5,10 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
-using SolvoRio.IXNEDEX_CDS.ApplInfo;
-using SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass;
 using SolvoRio.Library.DBComponents;
-using SolvoRio.Library_Resources;
 using Xunit;
 
 namespace IXNEDEX.CD9.DataEntry.Tests
@@ -78,14 +75,11 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             MainWindow main = FormDriver.Start();
             Form f = NewJob(main, "J0001");
             ShowPage(f, "xtraTabPage_Container");
-            foreach (string ctNo in new[] { "CT1", "CT1" })
-            {
-                Press(f, "BtnNewCT");
-                C<TextEdit>(f, "TxtCTNo").Text = ctNo;
-                C<ComboBoxEdit>(f, "TxtCTType").SelectedIndex = 0;
-                if (Press(f, "BtnSaveCT").Count > 0)
-                    break;
-            }
+            Press(f, "BtnNewCT");
+            C<TextEdit>(f, "TxtCTNo").Text = "CT1";
+            Assert.Empty(Press(f, "BtnSaveCT"));
+            Press(f, "BtnNewCT");
+            C<TextEdit>(f, "TxtCTNo").Text = "CT1";
             Assert.Equal(new[] { "CT No Already Exist..." }, Press(f, "BtnSaveCT"));
             Press(f, "BtnCancelCT");
 
@@ -163,7 +157,6 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             MainWindow main = FormDriver.Start();
             Form f = NewJob(main, "J0003");
             ShowPage(f, "xtraTabPage_CargoItem");
-            Press(f, "btnNew_ItemEntry");
             Assert.Empty(FormDriver.Dialogs(() => C<SimpleButton>(f, "btnNew_ItemEntry").PerformClick(), dialog =>
             {
                 Assert.Equal("0001", C<TextEdit>(dialog, "TxtLineNo").Text);

@@ -137,7 +137,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.Equal("V002", C<LookUpEdit>(f, "TxtVesselID").EditValue);
             Assert.True(C<CheckEdit>(f, "TxtWithMarking").Checked);
             Assert.Equal("ABC 1-12", C<MemoEdit>(f, "TxtMarking").Text);
-            Assert.Equal("WH002", C<LookUpEdit>(f, "Lookup_Warehouse").EditValue);
+            Assert.Equal("WH002", C<TextEdit>(f, "textEdit1").Text);
             Assert.Equal("B11", C<LookUpEdit>(f, "TxtWH_Station").EditValue);
             Assert.Equal("DR55", C<TextEdit>(f, "TxtWH_RecptNo").Text);
             Assert.True(C<CheckEdit>(f, "TxtWith_GE").Checked && C<CheckEdit>(f, "Txt_WithSTax").Checked);
@@ -178,7 +178,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         [Fact]
-        public void Keys_SwitchToTheCaptionedPage_InsertOpensARow_EscapeLeavesThenCloses()
+        public void Keys_SwitchToTheCaptionedPage_ActOnTheGridPage_EscapeLeavesThenCloses()
         {
             MainWindow main = FormDriver.Start();
             Form f = FormDriver.Open(main, "K9 New Entry");
@@ -193,6 +193,13 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             }
 
             Press(f, Keys.F7);
+            Press(f, Keys.Insert);
+            C<TextEdit>(f, "TxtCTNo").Text = "ABCU1234567";
+            C<SimpleButton>(f, "BtnSaveCT").PerformClick();
+            Assert.Equal("1", Db("select count(*) from CD9_Container where Job_No = ?"));
+            Assert.Contains("Delete successfully.", FormDriver.Dialogs(() => Press(f, Keys.Delete)));
+            Assert.Equal("0", Db("select count(*) from CD9_Container where Job_No = ?"));
+
             Press(f, Keys.Insert);
             GroupControl details = C<GroupControl>(f, "groupControl_CTDetails");
             Assert.True(details.Enabled);
