@@ -28,6 +28,15 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         /// <summary>
+        /// Leaves a field: the test display has no window manager, so no window is active and focus cannot move.
+        /// </summary>
+        private static void Leave(Control c)
+        {
+            typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
         /// K9 New Entry: the header and its traders, Save Header, then every detail page and Save All.
         /// </summary>
         private static Form NewJob(MainWindow main)
@@ -37,7 +46,8 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             C<LookUpEdit>(f, "TxtTrxType").EditValue = "IM02";
             Assert.Equal("K9_02", C<TextEdit>(f, "TxtSMKCode").Text);
             C<ComboBoxEdit>(f, "TxtTrptMode").SelectedIndex = 0;
-            C<LookUpEdit>(f, "LookUpLT").EditValue = "LT001";
+            C<TextEdit>(f, "TxtLTCode").Text = "LT001";
+            Leave(C<TextEdit>(f, "TxtLTCode"));
             C<LookUpEdit>(f, "LookUpOT").EditValue = "OT001";
             C<LookUpEdit>(f, "LookUpApplicant").EditValue = "AP001";
             Assert.Equal("Sunrise Trading Sdn Bhd", C<TextEdit>(f, "TxtLTName").Text);
@@ -90,8 +100,8 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             MainWindow main = FormDriver.Start();
             NewJob(main);
             Assert.Equal("1", Db("select Transport_Mode from CD9_JobHeader where Job_No = ?"));
-            Assert.Equal("Swift Forwarding Agency", Db("select Name from CD9_JobTrader where Type = '9' and Job_No = ?"));
-            Assert.Equal("Pacific Exports Ltd", Db("select Name from CD9_JobTrader where Type = '2' and Job_No = ?"));
+            Assert.Equal("Sunrise Trading Sdn Bhd|Pacific Exports Ltd|Swift Forwarding Agency",
+                Db("select group_concat(Name, '|') from (select Name from CD9_JobTrader where Job_No = ? order by Type)"));
             Assert.Equal("INV-77|USD|CT", Db("select Invoice_No || '|' || Inv_Curr || '|' || Package_Type from CD9_CargoInvoice where Job_No = ?"));
             Assert.Equal("80|1|1|20", Db("select Port_Amount || '|' || With_FreightPercent || '|' || With_InsurancePercent || '|' || Other_Amount from CD9_WorkNote where Job_No = ?"));
             Assert.Equal("B10|V002|MYPKG|1|ABC 1-12", Db("select Submission_Station || '|' || VesselID || '|' || Discharge_Port || '|' || With_Mark || '|' || Marking from CD9_Shipment where Job_No = ?"));
