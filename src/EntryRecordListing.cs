@@ -304,6 +304,15 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             Delete_JobTableRecord(new Container_DBClass(), CDS_TableInfo.CD9Table.Container, ref JobDataset);
             Delete_JobTableRecord(new SDocument_DBClass(), CDS_TableInfo.CD9Table.SDocuments, ref JobDataset);
             Delete_JobTableRecord(new Items_DBClass(), CDS_TableInfo.CD9Table.CargoItems, ref JobDataset);
+
+            //------The item lines' vehicle details and item codes
+            foreach (string sLineTable in new string[] { CDS_TableInfo.CD1Table.CD1_ItemVehicle, CDS_TableInfo.CD1Table.CD1_ItemIC })
+            {
+                CDS_DBAccess.GetTableRecords(sLineTable, "Select * from " + sLineTable + " where BranchID = ? and Job_No = ?",
+                    ref JobDataset, MainKey.BranchID, MainKey.Job_No);
+            }
+            Delete_JobTableRecord(new ItemVehicle_DBClass(), CDS_TableInfo.CD1Table.CD1_ItemVehicle, ref JobDataset);
+            Delete_JobTableRecord(new ItemCode_DBClass(), CDS_TableInfo.CD1Table.CD1_ItemIC, ref JobDataset);
         }
         private void Delete_JobTableRecord<T>(K9_SaveRecord<T> DBClass, string sTableName, ref DataSet JobDataset) where T : class, new()
         {

@@ -90,6 +90,8 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             db.ExecuteCommand("Insert into CD9_Container (BranchID, Job_No, CT_NO) values (?, ?, ?)", "HQ", "J1", "CT2");
             db.ExecuteCommand("Insert into CD9_SDocuments (BranchID, Job_No, Int_Counter) values (?, ?, ?)", "HQ", "J1", 1);
             db.ExecuteCommand("Insert into CD9_CargoItems (BranchID, Job_No, ITEM_NO) values (?, ?, ?)", "HQ", "J1", "0001");
+            db.ExecuteCommand("Insert into CD1_ItemVehicle (BranchID, Job_No, Line_No) values (?, ?, ?)", "HQ", "J1", "0001");
+            db.ExecuteCommand("Insert into CD1_ItemIC (BranchID, Job_No, Line_No) values (?, ?, ?)", "HQ", "J1", "0001");
             db.ExecuteCommand("Insert into CD9_Container (BranchID, Job_No, CT_NO) values (?, ?, ?)", "HQ", "J2", "CT9");
 
             Form listing = FormDriver.Open(main, "K9 Delete");
@@ -98,7 +100,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.Equal(new[] { "Are you sure you want to delete this record?" }, Press(listing, "btnAction"));
 
             foreach (string table in new[] { "CD9_JobHeader", "CD9_JobTrader", "CD9_CargoInvoice", "CD9_Shipment", "CD9_WorkNote",
-                "CD9_ExemptionType", "CD9_Warehouse", "CD9_Container", "CD9_SDocuments", "CD9_CargoItems" })
+                "CD9_ExemptionType", "CD9_Warehouse", "CD9_Container", "CD9_SDocuments", "CD9_CargoItems", "CD1_ItemVehicle", "CD1_ItemIC" })
                 Assert.Equal(table + " 0", table + " " + db.ExecuteScalar("Select count(*) from " + table + " where Job_No <> 'J2'"));
             Assert.Equal(3L, Convert.ToInt64(db.ExecuteScalar("Select (Select count(*) from CD9_JobHeader) + (Select count(*) from CD9_JobTrader) + (Select count(*) from CD9_Container)")));
             db.DBConnection.Close();

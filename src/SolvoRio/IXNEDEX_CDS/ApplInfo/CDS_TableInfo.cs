@@ -1,7 +1,8 @@
 namespace SolvoRio.IXNEDEX_CDS.ApplInfo
 {
     /// <summary>
-    /// Names of the declaration tables in SystemDB: CD9Table for K9 jobs, CD1Table for K1 jobs.
+    /// Names of the declaration tables in SystemDB: CD9Table for K9 jobs, CD1Table for the item lines'
+    /// item codes and vehicle details.
     /// </summary>
     public static class CDS_TableInfo
     {
@@ -21,11 +22,6 @@ namespace SolvoRio.IXNEDEX_CDS.ApplInfo
 
         public static class CD1Table
         {
-            public const string JobHeader = "CD1_JobHeader";
-            public const string JobTrader = "CD1_JobTrader";
-            public const string CargoInvoice = "CD1_CargoInvoice";
-            public const string Container = "CD1_Container";
-            public const string CD1_Items = "CD1_Items";
             public const string CD1_ItemIC = "CD1_ItemIC";
             public const string CD1_ItemVehicle = "CD1_ItemVehicle";
         }
