@@ -4,7 +4,6 @@ namespace SolvoRio.IXNEDEX.StandardClass { }
 namespace SolvoRio.IXNEDEX.SMKTables { }
 namespace SolvoRio.IXNEDEX.TableClass { }
 namespace SolvoRio.IXNEDEX.TableHelp { }
-namespace SolvoRio.IXNEDEX.StandardResources { }
 namespace SolvoRio.IXNEDEX.TableForm.FormHandling.SMK_Tebles { }
 namespace SolvoRio.IXNEDEX_CDS.StandardClass { }
 namespace SolvoRio.IXNEDEX_CDS.StandardForm { }

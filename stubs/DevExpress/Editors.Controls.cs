@@ -7,13 +7,13 @@ using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, Office2003 }
 
-    public enum ButtonPredefines { Glyph, Combo, Ellipsis }
+    public enum ButtonPredefines { Combo }
 
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
+    public enum SearchMode { AutoComplete, AutoFilter }
 
-    public enum StyleIndeterminate { Checked, Unchecked, Grayed, Inactive }
+    public enum StyleIndeterminate { Unchecked, Grayed, Inactive }
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
@@ -43,16 +43,12 @@ namespace DevExpress.XtraEditors.Controls
     public class EditorButton
     {
         public EditorButton()
-            : this(ButtonPredefines.Ellipsis)
         {
         }
 
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; private set; }
     }
 
     public class EditorButtonCollection : NotifyingCollection<EditorButton> { }
@@ -100,9 +96,9 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, Numeric, Simple }
+    public enum MaskType { None, Numeric, Simple }
 
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum AutoCompleteType { Default, Optimistic }
 
     /// <summary>The input mask of a text editor.</summary>
     public class MaskProperties

@@ -56,11 +56,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public AppearanceObject Appearance { get; private set; }
 
-        internal bool IsLoading
-        {
-            get { return initCount > 0; }
-        }
-
         public void BeginInit()
         {
             initCount++;

@@ -7,13 +7,13 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { False, Default }
 
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum WordWrap { Default, Wrap }
 
     /// <summary>The key that opens or closes an editor's drop-down. Keys.None means no key.</summary>
     public class KeyShortcut
@@ -160,17 +160,10 @@ namespace DevExpress.Utils
             if (a == HorzAlignment.Far) return HorizontalAlignment.Right;
             return HorizontalAlignment.Left;
         }
-
-        internal static ContentAlignment ToContentAlignment(HorzAlignment a)
-        {
-            if (a == HorzAlignment.Center) return ContentAlignment.MiddleCenter;
-            if (a == HorzAlignment.Far) return ContentAlignment.MiddleRight;
-            return ContentAlignment.MiddleLeft;
-        }
     }
 }
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum, Count, None }
 }

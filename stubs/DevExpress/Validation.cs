@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ConditionOperator { None, IsNotBlank, IsBlank }
+    public enum ConditionOperator { None, IsNotBlank }
 
     /// <summary>Base of the validation rules.</summary>
     public abstract class ValidationRuleBase
@@ -42,7 +42,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             switch (ConditionOperator)
             {
                 case ConditionOperator.IsNotBlank: return text.Length > 0;
-                case ConditionOperator.IsBlank: return text.Length == 0;
                 default: return true;
             }
         }

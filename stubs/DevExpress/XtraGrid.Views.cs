@@ -145,13 +145,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
             FocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get; private set; }
         public int FocusedRowHandle { get; private set; }
     }
 
@@ -270,7 +268,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (prev == handle) return;
             if (gridControl != null) gridControl.OnFocusedRowMoved();
             // The handlers load the focused row; only raise for a handle that has a data row.
-            if (handle >= 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (handle >= 0) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
         }
 
         /// <summary>The focused row's handle (its index in the DataTable); setting it moves the focus and raises FocusedRowChanged.</summary>
@@ -363,7 +361,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { CellFocus, RowFocus, None }
+    public enum DrawFocusRectStyle { RowFocus }
 
     public class GridViewAppearances
     {
@@ -527,7 +525,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
     public class BandedGridColumn : GridColumn
     {
-        internal GridBand OwnerBand { get; set; }
     }
 
     public class OptionsBand
@@ -548,7 +545,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             Columns = new GridBandColumnCollection();
             Columns.Changed += (s, e) =>
             {
-                foreach (BandedGridColumn c in Columns) c.OwnerBand = this;
                 if (View != null) View.OnLayoutChanged();
             };
             AppearanceHeader = new AppearanceObject();

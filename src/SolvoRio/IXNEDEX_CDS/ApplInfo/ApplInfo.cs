@@ -27,14 +27,6 @@ namespace SolvoRio.IXNEDEX_CDS.ApplInfo
     }
 
     /// <summary>
-    /// Trader types of a job; the value is the stored type code (Convert.ToString gives "1").
-    /// </summary>
-    public static class BPartner_Type
-    {
-        public const int Local = 1;
-    }
-
-    /// <summary>
     /// The job and line an item entry screen works on: Int_LineNo 0 and NoOfItem the next line
     /// number for a new line.
     /// </summary>
