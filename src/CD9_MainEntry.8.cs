@@ -285,12 +285,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // none ticked gets no exemption row from this method.
             if (MyExempType_Info.With_GExemp == true || MyExempType_Info.With_STExemp == true || MyExempType_Info.With_SPExemp == true)
             {
-                // Once saving, the three With_ flags and With_Claiment are taken from
-                // K9TrxType_Info, not from the checkboxes read above. The checkbox values only
-                // decide whether the save runs.
-                MyExempType_Info.With_GExemp = K9TrxType_Info.With_GE;
-                MyExempType_Info.With_STExemp = K9TrxType_Info.With_STax;
-                MyExempType_Info.With_SPExemp = K9TrxType_Info.With_SP;
+                // The three With_ flags stay as the boxes were ticked; With_Claiment, which
+                // has no box, comes from K9TrxType_Info.
                 MyExempType_Info.With_Claiment = K9TrxType_Info.With_Claimant;
           
              

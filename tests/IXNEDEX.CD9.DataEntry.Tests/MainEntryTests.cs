@@ -86,9 +86,10 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             C<CheckEdit>(f, "TxtWith_GE").Checked = true;
             C<LookUpEdit>(f, "TxtGE_Type").EditValue = "G02";
             C<TextEdit>(f, "TxtGE_RefNo").Text = "GE-1";
-            C<CheckEdit>(f, "Txt_WithSTax").Checked = true;
-            C<LookUpEdit>(f, "TxtSTax_Type").EditValue = "S01";
-            C<TextEdit>(f, "TxtSTax_RefNo").Text = "ST-9";
+            // IM02 flags General Exemption and Sale Tax; the ticks differ and are stored as ticked.
+            C<CheckEdit>(f, "Txt_WithSP").Checked = true;
+            C<LookUpEdit>(f, "TxtSP_Type").EditValue = "P01";
+            C<TextEdit>(f, "TxtSP_RefNo").Text = "SP-9";
             Assert.Equal(new[] { "Record Already Saved" },
                 FormDriver.Dialogs(() => C<SimpleButton>(f, "btnSaveAllRecord").PerformClick()));
             return f;
@@ -106,7 +107,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.Equal("80|1|1|20", Db("select Port_Amount || '|' || With_FreightPercent || '|' || With_InsurancePercent || '|' || Other_Amount from CD9_WorkNote where Job_No = ?"));
             Assert.Equal("B10|V002|MYPKG|1|ABC 1-12", Db("select Submission_Station || '|' || VesselID || '|' || Discharge_Port || '|' || With_Mark || '|' || Marking from CD9_Shipment where Job_No = ?"));
             Assert.Equal("WH002|B11|PRV|DR55", Db("select WHse_code || '|' || Station || '|' || License_Type || '|' || Deposit_RecptNo from CD9_Warehouse where Job_No = ?"));
-            Assert.Equal("1|G02|1|S01", Db("select With_GExemp || '|' || GExemp_Type || '|' || With_STExemp || '|' || STExemp_Type from CD9_ExemptionType where Job_No = ?"));
+            Assert.Equal("1|G02|0|1|P01|1", Db("select With_GExemp || '|' || GExemp_Type || '|' || With_STExemp || '|' || With_SPExemp || '|' || SPExemp_Type || '|' || With_Claiment from CD9_ExemptionType where Job_No = ?"));
             main.Close();
         }
 
@@ -150,8 +151,9 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.Equal("WH002", C<TextEdit>(f, "textEdit1").Text);
             Assert.Equal("B11", C<LookUpEdit>(f, "TxtWH_Station").EditValue);
             Assert.Equal("DR55", C<TextEdit>(f, "TxtWH_RecptNo").Text);
-            Assert.True(C<CheckEdit>(f, "TxtWith_GE").Checked && C<CheckEdit>(f, "Txt_WithSTax").Checked);
-            Assert.Equal("ST-9", C<TextEdit>(f, "TxtSTax_RefNo").Text);
+            Assert.True(C<CheckEdit>(f, "TxtWith_GE").Checked && C<CheckEdit>(f, "Txt_WithSP").Checked);
+            Assert.False(C<CheckEdit>(f, "Txt_WithSTax").Checked);
+            Assert.Equal("SP-9", C<TextEdit>(f, "TxtSP_RefNo").Text);
 
             Assert.Equal(new[] { "Record Already Saved" },
                 FormDriver.Dialogs(() => C<SimpleButton>(f, "btnSaveAllRecord").PerformClick()));
