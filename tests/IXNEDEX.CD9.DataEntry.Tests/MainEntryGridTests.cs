@@ -122,6 +122,13 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             C<LookUpEdit>(f, "TxtSD_Station").EditValue = "B10";
             C<DateEdit>(f, "TxtSD_DateValue").DateTime = new DateTime(2024, 5, 6);
             Assert.Empty(Press(f, "btnSDocument_Save"));
+            // The date shows as the editors show it, and an edit reads it back as the same date.
+            Assert.Contains("06/05/2024", FormDriver.ShownRows(C<GridControl>(f, "gridSDocumentListing")).Single());
+            FormDriver.Tick(C<GridControl>(f, "gridSDocumentListing"), "REF_NO", "BL-77");
+            Assert.Empty(Press(f, "btnEdit_SD"));
+            Assert.Equal(new DateTime(2024, 5, 6), C<DateEdit>(f, "TxtSD_DateValue").DateTime);
+            Assert.Empty(Press(f, "btnSDocument_Save"));
+            Assert.Equal(new DateTime(2024, 5, 6), Db("select Date_Value from CD9_SDocuments").Rows[0][0]);
             Press(f, "btnNew_SD");
             C<LookUpEdit>(f, "TxtSD_Code").EditValue = "PL";
             Assert.False(C<LookUpEdit>(f, "TxtSD_Station").Enabled || C<DateEdit>(f, "TxtSD_DateValue").Enabled);

@@ -129,11 +129,11 @@ namespace SolvoRio.Library_Resources
         }
 
         /// <summary>
-        /// The date as an editor shows it; blank for an empty date.
+        /// The date as an editor shows it (dd/MM/yyyy, the screens' date format on any machine); blank for an empty date.
         /// </summary>
         public static string Format_DisplayDate(DateTime pDate)
         {
-            return pDate <= BlankDate ? "" : pDate.ToShortDateString();
+            return pDate <= BlankDate ? "" : pDate.ToString("dd/MM/yyyy", CultureInfo.CurrentCulture);
         }
 
         /// <summary>
