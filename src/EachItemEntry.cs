@@ -278,13 +278,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void TxtPDKHS_Input_Leave(object sender, EventArgs e)
         {
             string mInputHS = TxtPDKHS_Input.Text.ToString();
-            // An empty PDK code does not read as "" here: it shows the mask's blank form, so that
-            // form is compared instead. The text is blanked for a moment so the not-blank rule
-            // fails and flags the field, then the typed text is put back.
-            if (mInputHS == "____.__ ___")
+            // An empty PDK code reads as "" (the mask's placeholders are left out). The not-blank
+            // rule flags the field, and focus is pulled back below unless F1 opened the lookup.
+            if (mInputHS == "")
             {
                 TxtPDKHS_Input.Text = "";
-                CheckInputFieldBlank_TextEditor(TxtPDKHS_Input);
+                CheckNotEmpty(TxtPDKHS_Input);
                 TxtPDKHS_Input.Text = mInputHS;
                 // The flag is set when F1 opened the lookup popup. That Leave is expected, so
                 // focus is not pulled back. The flag is cleared so it covers only one Leave.

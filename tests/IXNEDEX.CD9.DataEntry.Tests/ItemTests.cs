@@ -97,8 +97,9 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             });
 
             Assert.Equal("0002", nextLine);
-            Assert.Equal("COF-01|JP|P|0901.11 000|Green coffee beans|12.5|KGM|480|E",
-                Stored("Select PRODUCT_CODE || '|' || ORIGIN || '|' || HS_TYPE || '|' || HS_CODE || '|' || AHTN_DESC1 || '|' || START_QTY || '|' "
+            // The unused AHTN input stores an empty code, not the mask's placeholders.
+            Assert.Equal("COF-01|JP|P|0901.11 000||Green coffee beans|12.5|KGM|480|E",
+                Stored("Select PRODUCT_CODE || '|' || ORIGIN || '|' || HS_TYPE || '|' || HS_CODE || '|' || AHTN_CODE || '|' || AHTN_DESC1 || '|' || START_QTY || '|' "
                        + "|| DECLARE_UNIT || '|' || DECLARE_AMOUNT || '|' || Import_ExptMethod from CD9_CargoItems where BranchID = ? and Job_No = ? and ITEM_NO = '0001'"));
             DataRow listed = Assert.Single(Lines(listing).Select());
             Assert.Equal("COF-01", listed["PRODUCT_CODE"]);
@@ -140,6 +141,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
                 vehicleOpen = FormDriver.Find<GroupControl>(dialog, "GroupVehicle_Input").Enabled;
                 FormDriver.Find<TextEdit>(dialog, "TxtVehicle_Brand").Text = "Proton";
                 FormDriver.Find<TextEdit>(dialog, "TxtVehicle_ChasisNo").Text = "CH-123";
+                FormDriver.Find<TextEdit>(dialog, "TxtVehicle_CC").Text = "1800";
                 FormDriver.Find<DateEdit>(dialog, "TxtVehicle_Year").DateTime = new DateTime(2023, 1, 1);
                 FormDriver.Find<CheckEdit>(dialog, "TxtIC_WithIC").Checked = true;
                 codesOpen = FormDriver.Find<GroupControl>(dialog, "GroupItemCode_Input").Enabled;
@@ -150,7 +152,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             });
 
             Assert.True(vehicleOpen && codesOpen);
-            Assert.Equal("Proton CH-123 2023", Stored("Select Brand || ' ' || Chasis_No || ' ' || strftime('%Y', Manufactured_Year) from CD1_ItemVehicle where BranchID = ? and Job_No = ? and Line_No = '0001'"));
+            Assert.Equal("Proton CH-123 1800 2023", Stored("Select Brand || ' ' || Chasis_No || ' ' || Vehicle_CC || ' ' || strftime('%Y', Manufactured_Year) from CD1_ItemVehicle where BranchID = ? and Job_No = ? and Line_No = '0001'"));
             Assert.Equal("001 8703.23", Stored("Select IC1_Type || ' ' || IC1_HS from CD1_ItemIC where BranchID = ? and Job_No = ? and Line_No = '0001'"));
         }
 
