@@ -282,9 +282,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // rule flags the field, and focus is pulled back below unless F1 opened the lookup.
             if (mInputHS == "")
             {
-                TxtPDKHS_Input.Text = "";
                 CheckNotEmpty(TxtPDKHS_Input);
-                TxtPDKHS_Input.Text = mInputHS;
                 // The flag is set when F1 opened the lookup popup. That Leave is expected, so
                 // focus is not pulled back. The flag is cleared so it covers only one Leave.
                 if (F1Key_Press)
