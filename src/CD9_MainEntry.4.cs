@@ -58,12 +58,13 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             #endregion
         }
         /// <summary>
-        /// Passes the next line count to the item form: 0 rows gives 1, 3 rows gives 4.
+        /// Passes the next line number to the item form: one above the job's highest line number,
+        /// 1 for none, so a kept line is never overwritten.
         /// </summary>
         private void btnNew_Click(object sender, EventArgs e)
         {
             string Table = Table_CargoItem;
-            NoOfItem = DBDataset.Tables[Table].Rows.Count;
+            NoOfItem = Convert.ToInt32(DBDataset.Tables[Table].Compute("MAX(ITEM_NO)", "") as string ?? "0");
             CDSItemKey.BranchID = K9Key.BranchID;
             CDSItemKey.Job_No = TxtJobNo.Text.Trim();
             CDSItemKey.Int_LineNo = 0;

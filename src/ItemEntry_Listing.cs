@@ -212,14 +212,15 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Insert)
             {
-                NoOfItem = CDS_DBDataset.Tables[DBTableName].Rows.Count;
+                NoOfItem = Convert.ToInt32(CDS_DBDataset.Tables[DBTableName].Compute("MAX(ITEM_NO)", "") as string ?? "0");
                 CDSItemKey.BranchID = MainKey.BranchID;
                 CDSItemKey.Job_No = MainKey.Job_No;
                 CDSItemKey.Int_LineNo = 0;
                 CDSItemKey.EntryMode = "NEW";
 
-                // Next item number is the current row count plus one. With 3 rows the new item is
-                // 4; with none it is 1. Rows deleted but not yet accepted still count.
+                // Next item number is one above the highest line number of the job, so a line left
+                // after a delete is never reused. With lines 0001 and 0003 the new item is 4; with
+                // none it is 1.
                 if (NoOfItem == 0)
                     CDSItemKey.NoOfItem = 1;
                 else
@@ -335,13 +336,13 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void btnNew_Click(object sender, System.EventArgs e)
         {
-            NoOfItem = CDS_DBDataset.Tables[DBTableName].Rows.Count;
+            NoOfItem = Convert.ToInt32(CDS_DBDataset.Tables[DBTableName].Compute("MAX(ITEM_NO)", "") as string ?? "0");
             CDSItemKey.BranchID = MainKey.BranchID;
             CDSItemKey.Job_No = MainKey.Job_No;
             CDSItemKey.Int_LineNo = 0;
             CDSItemKey.EntryMode = "NEW";
 
-            // Same numbering as the Insert key: 0 rows gives 1, 5 rows gives 6.
+            // Same numbering as the Insert key: one above the highest line number, 1 for none.
             if (NoOfItem == 0)
                 CDSItemKey.NoOfItem = 1;
             else

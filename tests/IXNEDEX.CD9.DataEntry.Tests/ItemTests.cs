@@ -157,22 +157,31 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         [Fact]
-        public void DeleteLine_RemovesTheTickedLineFromTheDatabase()
+        public void DeleteLine_RemovesTheTickedLine_AndANewLineTakesTheNextFreeNumber()
         {
             AddLine("0001", "COF-01");
             AddLine("0002", "TEA-02");
-            db.ExecuteCommand("Insert into CD1_ItemVehicle (BranchID, Job_No, Line_No, Brand) values (?, ?, ?, ?)", "HQ", "J0001", "0002", "Proton");
+            db.ExecuteCommand("Insert into CD1_ItemVehicle (BranchID, Job_No, Line_No, Brand) values (?, ?, ?, ?)", "HQ", "J0001", "0001", "Proton");
             ItemEntry_Listing listing = OpenItemListing();
 
             Assert.Equal(new[] { "Are you sure you want to delete this record?", "No Record Selected" },
                 FormDriver.Dialogs(() => Click(listing, "btnDeleteItem")));
 
-            Lines(listing).Select("ITEM_NO = '0002'")[0]["SELECT"] = true;
+            Lines(listing).Select("ITEM_NO = '0001'")[0]["SELECT"] = true;
             FormDriver.Dialogs(() => Click(listing, "btnDeleteItem"));
 
-            Assert.Equal("COF-01", Stored("Select group_concat(PRODUCT_CODE) from CD9_CargoItems where BranchID = ? and Job_No = ?"));
+            Assert.Equal("TEA-02", Stored("Select group_concat(PRODUCT_CODE) from CD9_CargoItems where BranchID = ? and Job_No = ?"));
             Assert.Equal(0L, Convert.ToInt64(Stored("Select count(*) from CD1_ItemVehicle where BranchID = ? and Job_No = ?")));
             Assert.Single(Lines(listing).Select());
+
+            // One line is left, 0002: the new line takes 0003 and the kept line stays.
+            FormDriver.Dialogs(() => Click(listing, "btnNew"), dialog =>
+            {
+                FormDriver.Find<TextEdit>(dialog, "TxtProduct").Text = "RIC-03";
+                Click(dialog, "btnSave");
+                Click(dialog, "btnExit");
+            });
+            Assert.Equal("0002 TEA-02,0003 RIC-03", Stored("Select group_concat(ITEM_NO || ' ' || PRODUCT_CODE) from (Select * from CD9_CargoItems where BranchID = ? and Job_No = ? order by ITEM_NO)"));
         }
     }
 }

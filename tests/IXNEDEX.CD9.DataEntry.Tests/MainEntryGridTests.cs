@@ -179,9 +179,21 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.Equal(new object[] { "HQ", "J0003", "0001", "P-100" },
                 new[] { stored["BranchID"], stored["Job_No"], stored["ITEM_NO"], stored["PRODUCT_CODE"] });
             f.Close();
+            // Line 0002 was deleted earlier: the reopened job has 0001 and 0003, and New offers 0004.
+            DBMethods db = new DBMethods();
+            db.OpenDBConnection("SystemDB");
+            db.ExecuteCommand("Insert into CD9_CargoItems (BranchID, Job_No, ITEM_NO) values ('HQ', 'J0003', '0003')");
+            db.DBConnection.Close();
             f = EditJob(main, "J0003");
             ShowPage(f, "xtraTabPage_CargoItem");
-            Assert.Contains("0001", FormDriver.ShownRows(C<GridControl>(f, "gridItemListing")).Single());
+            Assert.Contains("0001", FormDriver.ShownRows(C<GridControl>(f, "gridItemListing"))[0]);
+            string offered = null;
+            FormDriver.Dialogs(() => C<SimpleButton>(f, "btnNew_ItemEntry").PerformClick(), dialog =>
+            {
+                offered = C<TextEdit>(dialog, "TxtLineNo").Text;
+                C<SimpleButton>(dialog, "btnExit").PerformClick();
+            });
+            Assert.Equal("0004", offered);
             main.Close();
         }
     }
