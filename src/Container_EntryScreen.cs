@@ -362,6 +362,13 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 DataRow row = this.CDS_DBDataset.Tables[CDS_TableInfo.CD9Table.JobHeader].Rows[0];
                 this.MyHeader_Info = this.MyHeader_Class.Update_FieldName(row);
                 this.UpdateInputField_JobHeader();
+                // The job's traders and cargo, from the tables Open_JobTables loaded.
+                this.UpdateInputField_TPartner();
+                Appl_MainKey key = new Appl_MainKey();
+                key.TableName = CDS_TableInfo.CD9Table.CargoInvoice;
+                key.Job_No = this.mJobNo;
+                this.MyCargoInv_Info = this.MyCargoInv_Class.FetchRecord(new CDS_SeekKey().JobCargoInv_SeekKey(key), this.CDS_DBDataset);
+                this.UpdateInputField_CargoInvoice();
             }
             else
             {
@@ -2064,9 +2071,22 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             Display_InputValue.TextValue(this.TxtImportDate, this.MyHeader_Info.Shipment_Date, false);
         }
 
+        /// <summary>
+        /// Shows the names of the job's local trader (type "1") and overseas trader (type "2"),
+        /// from the traders that Open_JobTables loaded.
+        /// </summary>
         private void UpdateInputField_TPartner()
         {
             Color slateBlue = Color.SlateBlue;
+            Appl_MainKey key = new Appl_MainKey();
+            key.TableName = CDS_TableInfo.CD9Table.JobTrader;
+            key.Job_No = this.mJobNo;
+            key.Type = "1";
+            this.MyJobTrader_Info = this.MyJobTrader_Class.FetchRecord(new CDS_SeekKey().JobTrader_SeekKey(key), this.CDS_DBDataset);
+            Display_InputValue.TextValue(this.TxtLocalTrader, this.MyJobTrader_Info.Name, false);
+            key.Type = "2";
+            this.MyJobTrader_Info = this.MyJobTrader_Class.FetchRecord(new CDS_SeekKey().JobTrader_SeekKey(key), this.CDS_DBDataset);
+            Display_InputValue.TextValue(this.TxtOverseaTrader, this.MyJobTrader_Info.Name, false);
         }
     }
 }

@@ -138,6 +138,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             IXNEDEX.TableForm.TableForm_LookupTable.UOM(ref TableConnect, TxtVolUnit);
             IXNEDEX.TableForm.TableForm_LookupTable.PackageType(ref TableConnect,TxtPackageType);
 
+            ////Invoice Details
+            LibraryResource.TableForm.TableResource_LookupTable.Currency(ref TableConnect, TxtInvCurrency);
+
         }
         private void HeaderDataEntry_Load(object sender, System.EventArgs e)
         {

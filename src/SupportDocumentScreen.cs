@@ -294,6 +294,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 			SMK_LookupTable.K9TrxType(ref Table_Connect, TxtTrxType);
 			SMK_LookupTable.SMK_CargoClass(ref Table_Connect, TxtCargoClass);
 			TableForm_LookupTable.ISOPort(ref Table_Connect, TxtEntryPort);
+			SMK_LookupTable.SDoc(ref Table_Connect, TxtSDCode);
+			SMK_LookupTable.Station(ref Table_Connect, TxtSDStation);
 		}
 		
 		private void SDocument_Load(object sender, System.EventArgs e)
@@ -328,6 +330,18 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 			// Job number and branch read from the header row drive the header and local-trader
 			// lookups.
 			GetTableRecord_JobHeader(this.MainKey);
+
+			// Job_Key still holds the job, so the overseas trader, cargo, invoice and shipment
+			// are fetched with it.
+			Job_Key.Type = "2";
+			MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(Job_Key), CDS_DBDataset);
+			UpdateInputField_OverseaBP();
+			Job_Key.TableName = Table_CargoInvoice;
+			MyCargoInv_Info = MyCargoInv_Class.FetchRecord(K9_SeekKey.JobCargoInv_SeekKey(Job_Key), CDS_DBDataset);
+			UpdateInputField_CargoInvoice();
+			Job_Key.TableName = Table_Shipment;
+			MyShipment_Info = MyShipment_Class.FetchRecord(K9_SeekKey.JobShipment_SeekKey(Job_Key), CDS_DBDataset);
+			UpdateInputField_Shipment();
 		}
 
 		private void GetTableRecord_JobHeader(Appl_MainKey JobKey)
@@ -365,6 +379,13 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 		private void UpdateInputField_OverseaBP()
 		{
 			Color inputColor = Color.SlateBlue;
+
+			this.TxtOTPopup_Name.Text = MyJobTrader_Info.Name;
+
+			Display_InputField.TextValue(TxtOTName,       MyJobTrader_Info.Name);
+			Display_InputField.TextValue(TxtOTAddress1,   MyJobTrader_Info.Address1);
+			Display_InputField.TextValue(TxtOTAddress2,   MyJobTrader_Info.Address2);
+			Display_InputField.TextValue(TxtOTAddress3,   MyJobTrader_Info.Address3);
 		}
 
 		private void UpdateInputField_LocalTrader(JobTrader_BaseClass.Entity_FieldName LocalTrader_Info)
@@ -406,6 +427,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
 		private void UpdateInputField_Shipment()
 		{
+			Display_InputField.TextValue(TxtStation,   MyShipment_Info.Submission_Station);
+			Display_InputField.TextValue(TxtPopID,     MyShipment_Info.Port_Operator);
+
+			// The sea-mode fields; the main entry stores them for a sea job only.
+			Display_InputField.TextValue(TxtVesselID,  MyShipment_Info.VesselID);
+			Display_InputField.TextValue(TxtETADate,   MyShipment_Info.SchdETA_Date);
+			Display_InputField.TextValue(TxtOBLNo,     MyShipment_Info.Master_MFT);
+			Display_InputField.TextValue(TxtEntryPort, MyShipment_Info.Discharge_Port);
 		}
 
 		#endregion

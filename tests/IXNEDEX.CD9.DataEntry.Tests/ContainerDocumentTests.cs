@@ -40,10 +40,13 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         {
             AddContainer("J1", "OTHU1111111");
             AddContainer("J2", "MSKU2222222");
+            AddJobDetails("J2");
             Form screen = OpenScreen("Containers", "J2");
 
             Assert.Equal("J2", FormDriver.Find<TextEdit>(screen, "TxtJobNo").Text);
             Assert.Equal("4 - By Air", FormDriver.Find<TextEdit>(screen, "TxtTransportMode").Text);
+            Assert.Equal("Golden Harvest Foods|Pacific Exports Ltd|Canned fruit", string.Join("|",
+                new[] { "TxtLocalTrader", "TxtOverseaTrader", "TxtCargoDescription1" }.Select(n => FormDriver.Find<TextEdit>(screen, n).Text)));
             Assert.Equal(new[] { "MSKU2222222" }, Column(screen, "gridContainerListing", "CT_NO"));
         }
 
@@ -98,10 +101,18 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         {
             AddDocument("J1", "PL", "P-1");
             AddDocument("J2", "INV", "INV-2");
+            AddJobDetails("J2");
             Form screen = OpenScreen("Supporting Documents", "J2");
 
             Assert.Equal("J2", FormDriver.Find<TextEdit>(screen, "TxtJobNo").Text);
             Assert.Equal("Golden Harvest Foods", FormDriver.Find<TextEdit>(screen, "TxtLTName").Text);
+            Assert.Equal("Pacific Exports Ltd|Canned fruit|INV-88|V001|OBL-5|2024-03-09", string.Join("|",
+                new[] { "TxtOTName", "TxtCargoDescription1", "TxtInvoiceNo", "TxtVesselID", "TxtOBLNo" }.Select(n => FormDriver.Find<TextEdit>(screen, n).Text))
+                + "|" + FormDriver.Find<DateEdit>(screen, "TxtETADate").DateTime.ToString("yyyy-MM-dd"));
+            Assert.Equal("MYPKG", FormDriver.Find<LookUpEdit>(screen, "TxtEntryPort").EditValue);
+            // The code and station drop-downs list the reference rows of TableDB.sql.
+            Assert.Equal(4, ((DataTable)FormDriver.Find<LookUpEdit>(screen, "TxtSDCode").Properties.DataSource).Rows.Count);
+            Assert.Equal(4, ((DataTable)FormDriver.Find<LookUpEdit>(screen, "TxtSDStation").Properties.DataSource).Rows.Count);
             Assert.Equal(new[] { "INV-2" }, Column(screen, "gridSDocumentListing", "REF_NO"));
         }
 
@@ -269,6 +280,30 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             var trader = traders.Init_FieldName();
             trader.BranchID = "HQ"; trader.Job_No = sJobNo; trader.Type = "1"; trader.Name = sTrader;
             Assert.True(traders.SaveRecord_DBAdapter(key, ref ds, db, trader));
+        }
+
+        /// <summary>
+        /// The job's overseas trader, cargo invoice and shipment, through the K9 records.
+        /// </summary>
+        private void AddJobDetails(string sJobNo)
+        {
+            DataSet ds = new DataSet();
+            Appl_MainKey key = new Appl_MainKey { BranchID = "HQ", Job_No = sJobNo, TableName = CDS_TableInfo.CD9Table.JobTrader };
+            JobTrader_DBClass traders = new JobTrader_DBClass();
+            var trader = traders.Init_FieldName();
+            trader.BranchID = "HQ"; trader.Job_No = sJobNo; trader.Type = "2"; trader.Name = "Pacific Exports Ltd";
+            Assert.True(traders.SaveRecord_DBAdapter(key, ref ds, db, trader));
+            key.TableName = CDS_TableInfo.CD9Table.CargoInvoice;
+            CargoInvoice_DBClass invoices = new CargoInvoice_DBClass();
+            var invoice = invoices.Init_FieldName();
+            invoice.BranchID = "HQ"; invoice.Job_No = sJobNo; invoice.Cargo_Desc1 = "Canned fruit"; invoice.Invoice_No = "INV-88";
+            Assert.True(invoices.SaveRecord_DBAdapter(key, ref ds, db, invoice));
+            key.TableName = CDS_TableInfo.CD9Table.Shipment;
+            Shipment_DBClass shipments = new Shipment_DBClass();
+            var shipment = shipments.Init_FieldName();
+            shipment.BranchID = "HQ"; shipment.Job_No = sJobNo; shipment.VesselID = "V001"; shipment.Master_MFT = "OBL-5";
+            shipment.SchdETA_Date = new DateTime(2024, 3, 9); shipment.Discharge_Port = "MYPKG";
+            Assert.True(shipments.SaveRecord_DBAdapter(key, ref ds, db, shipment));
         }
 
         private void AddContainer(string sJobNo, string sNo)

@@ -43,6 +43,9 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             applicant.Focus();
             FormDriver.Find<TextEdit>(entry, "TxtOBLNo").Focus();
             FormDriver.Find<LookUpEdit>(entry, "TxtVesselID").EditValue = "V001";
+            LookUpEdit currency = FormDriver.Find<LookUpEdit>(entry, "TxtInvCurrency");
+            Assert.Contains(((DataTable)currency.Properties.DataSource).Rows.Cast<DataRow>(), r => r["CODE"].ToString() == "USD");
+            currency.EditValue = "USD";
 
             var texts = FormDriver.Dialogs(() => FormDriver.Find<SimpleButton>(entry, "btnSave").PerformClick());
             Assert.Empty(texts);
@@ -54,6 +57,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.Equal(new[] { "1:Sunrise Trading Sdn Bhd", "2:Pacific Exports Ltd", "9:Swift Forwarding Agency" },
                 traders.Rows.Cast<DataRow>().Select(r => r["Type"] + ":" + r["Name"]).ToArray());
             Assert.Equal("V001", Query("Select VesselID from CD9_Shipment where Job_No = ?", "SE001").Rows[0][0].ToString());
+            Assert.Equal("USD", Query("Select Inv_Curr from CD9_CargoInvoice where Job_No = ?", "SE001").Rows[0][0].ToString());
 
             Form listing = FormDriver.Open(main, "K9 Edit");
             DataTable grid = (DataTable)FormDriver.Find<DevExpress.XtraGrid.GridControl>(listing, "gridJobListing").DataSource;

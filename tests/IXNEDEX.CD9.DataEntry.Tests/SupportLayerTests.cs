@@ -159,7 +159,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             DataSet documents = new DataSet();
             connect = new DBConnect_Value { DBConnect = db, DBDataset = documents };
             CD9_LoadTables.LoadSomeRecord_TableRecords(new Appl_MainKey { TableName = CDS_TableInfo.CD9Table.SDocuments, BranchID = "HQ", Job_No = "J1" }, ref connect);
-            Assert.Equal(3, documents.Tables.Count);
+            Assert.Equal(5, documents.Tables.Count);
             Assert.Equal("J1", documents.Tables[CDS_TableInfo.CD9Table.JobHeader].Rows[0]["Job_No"].ToString().Trim());
 
             DataSet simple = new DataSet();

@@ -31,11 +31,13 @@ namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass
         }
 
         /// <summary>
-        /// The key's table and the job's header and traders, for the job of the key.
+        /// The key's table and the job's header, traders, cargo invoice and shipment, for the job
+        /// of the key.
         /// </summary>
         public static bool LoadSomeRecord_TableRecords(Appl_MainKey pKey, ref DBConnect_Value pConnect)
         {
-            string[] tables = { pKey.TableName, CDS_TableInfo.CD9Table.JobHeader, CDS_TableInfo.CD9Table.JobTrader };
+            string[] tables = { pKey.TableName, CDS_TableInfo.CD9Table.JobHeader, CDS_TableInfo.CD9Table.JobTrader,
+                CDS_TableInfo.CD9Table.CargoInvoice, CDS_TableInfo.CD9Table.Shipment };
             return LoadJobTables(tables, pKey, ref pConnect);
         }
 
