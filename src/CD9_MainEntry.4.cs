@@ -64,7 +64,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void btnNew_Click(object sender, EventArgs e)
         {
             string Table = Table_CargoItem;
-            NoOfItem = Convert.ToInt32(DBDataset.Tables[Table].Compute("MAX(ITEM_NO)", "") as string ?? "0");
+            NoOfItem = Items_DBClass.LastLineNo(DBDataset.Tables[Table]);
             CDSItemKey.BranchID = K9Key.BranchID;
             CDSItemKey.Job_No = TxtJobNo.Text.Trim();
             CDSItemKey.Int_LineNo = 0;

@@ -212,7 +212,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Insert)
             {
-                NoOfItem = Convert.ToInt32(CDS_DBDataset.Tables[DBTableName].Compute("MAX(ITEM_NO)", "") as string ?? "0");
+                NoOfItem = CD9_DBClass.K9_DBClass.Items_DBClass.LastLineNo(CDS_DBDataset.Tables[DBTableName]);
                 CDSItemKey.BranchID = MainKey.BranchID;
                 CDSItemKey.Job_No = MainKey.Job_No;
                 CDSItemKey.Int_LineNo = 0;
@@ -336,7 +336,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void btnNew_Click(object sender, System.EventArgs e)
         {
-            NoOfItem = Convert.ToInt32(CDS_DBDataset.Tables[DBTableName].Compute("MAX(ITEM_NO)", "") as string ?? "0");
+            NoOfItem = CD9_DBClass.K9_DBClass.Items_DBClass.LastLineNo(CDS_DBDataset.Tables[DBTableName]);
             CDSItemKey.BranchID = MainKey.BranchID;
             CDSItemKey.Job_No = MainKey.Job_No;
             CDSItemKey.Int_LineNo = 0;

@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+
 using SolvoRio.IXNEDEX_CDS.DBBaseClass;
 
 namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
@@ -13,6 +16,14 @@ namespace SolvoRio.IXNEDEX_CDS.CD9_DBClass.K9_DBClass
             "Description2=AHTN_DESC2", "Stat_Qty=START_QTY", "Stat_Unit=START_UNIT", "Decl_Qty=DECLARE_QTY",
             "Decl_Unit=DECLARE_UNIT", "Item_Amount=DECLARE_AMOUNT")
         {
+        }
+
+        /// <summary>
+        /// The highest line number among the job's loaded lines (deleted rows left out), 0 for none.
+        /// </summary>
+        public static int LastLineNo(DataTable pItems)
+        {
+            return Convert.ToInt32(pItems.Compute("MAX(ITEM_NO)", "") as string ?? "0");
         }
     }
 }
