@@ -240,7 +240,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             int RowIndex_Curt = System.Convert.ToInt32(ContainerView.FocusedRowHandle);
             Job_Key.TableName = Table_Container;
             DataRow Info_row;
-            // Negative handles are not data rows, so no table row is marked for them.
+            // Negative handles are not data rows, so no table row is marked or unmarked for them.
             if (RowIndex_Curt >= 0)
             {
                 Info_row = DBDataset.Tables[Job_Key.TableName].Rows[RowIndex_Curt];
@@ -249,7 +249,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             DataRow dr = ContainerView.GetDataRow(RowIndex_Curt);
             DisplayContainerRecord(dr);
             bool bol_DelChecker = DeleteContainer_Confirm();
-            if (bol_DelChecker == false)
+            if (bol_DelChecker == false && RowIndex_Curt >= 0)
             {
                 Info_row = DBDataset.Tables[Job_Key.TableName].Rows[RowIndex_Curt];
                 Info_row["SELECT"] = false;

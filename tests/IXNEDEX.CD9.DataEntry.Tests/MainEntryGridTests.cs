@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -75,6 +76,11 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             MainWindow main = FormDriver.Start();
             Form f = NewJob(main, "J0001");
             ShowPage(f, "xtraTabPage_Container");
+            // The Delete key on the page with no container asks; No leaves the screen open.
+            Assert.Equal(new[] { "Are you sure you want to delete this record?" }, FormDriver.Dialogs(() =>
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(f, new object[] { new KeyEventArgs(Keys.Delete) }), dialog => dialog.DialogResult = DialogResult.No));
+            Assert.False(f.IsDisposed);
             Press(f, "BtnNewCT");
             C<TextEdit>(f, "TxtCTNo").Text = "CT1";
             Assert.Empty(Press(f, "BtnSaveCT"));
