@@ -55,6 +55,14 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         /// <summary>
+        /// Presses the key on the form, as its KeyDown handler gets it.
+        /// </summary>
+        public static void Press(Form f, Keys key)
+        {
+            Raise(f, "OnKeyDown", new KeyEventArgs(key));
+        }
+
+        /// <summary>
         /// Focuses the grid's row whose field shows the text and double-clicks it.
         /// </summary>
         public static void DoubleClick(DevExpress.XtraGrid.GridControl grid, string sField, string sText)

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -77,9 +76,8 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Form f = NewJob(main, "J0001");
             ShowPage(f, "xtraTabPage_Container");
             // The Delete key on the page with no container asks; No leaves the screen open.
-            Assert.Equal(new[] { "Are you sure you want to delete this record?" }, FormDriver.Dialogs(() =>
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(f, new object[] { new KeyEventArgs(Keys.Delete) }), dialog => dialog.DialogResult = DialogResult.No));
+            Assert.Equal(new[] { "Are you sure you want to delete this record?" },
+                FormDriver.Dialogs(() => FormDriver.Press(f, Keys.Delete), dialog => dialog.DialogResult = DialogResult.No));
             Assert.False(f.IsDisposed);
             Press(f, "BtnNewCT");
             C<TextEdit>(f, "TxtCTNo").Text = "CT1";

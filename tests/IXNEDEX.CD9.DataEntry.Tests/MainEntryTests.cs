@@ -182,13 +182,6 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             main.Close();
         }
 
-        private static void Press(Form f, Keys key)
-        {
-            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(f, new object[] { new KeyEventArgs(key) });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void Keys_SwitchToTheCaptionedPage_ActOnTheGridPage_EscapeLeavesThenCloses()
         {
@@ -200,24 +193,24 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             XtraTabControl tabs = C<XtraTabControl>(f, "xtraTabControl_DataEntry");
             foreach (XtraTabPage page in tabs.TabPages)
             {
-                Press(f, (Keys)Enum.Parse(typeof(Keys), page.Text.Substring(page.Text.LastIndexOf(' ') + 1)));
+                FormDriver.Press(f, (Keys)Enum.Parse(typeof(Keys), page.Text.Substring(page.Text.LastIndexOf(' ') + 1)));
                 Assert.Same(page, tabs.SelectedTabPage);
             }
 
-            Press(f, Keys.F7);
-            Press(f, Keys.Insert);
+            FormDriver.Press(f, Keys.F7);
+            FormDriver.Press(f, Keys.Insert);
             C<TextEdit>(f, "TxtCTNo").Text = "ABCU1234567";
             C<SimpleButton>(f, "BtnSaveCT").PerformClick();
             Assert.Equal("1", Db("select count(*) from CD9_Container where Job_No = ?"));
-            Assert.Contains("Delete successfully.", FormDriver.Dialogs(() => Press(f, Keys.Delete)));
+            Assert.Contains("Delete successfully.", FormDriver.Dialogs(() => FormDriver.Press(f, Keys.Delete)));
             Assert.Equal("0", Db("select count(*) from CD9_Container where Job_No = ?"));
 
-            Press(f, Keys.Insert);
+            FormDriver.Press(f, Keys.Insert);
             GroupControl details = C<GroupControl>(f, "groupControl_CTDetails");
             Assert.True(details.Enabled);
-            Assert.Empty(FormDriver.Dialogs(() => Press(f, Keys.Escape)));
+            Assert.Empty(FormDriver.Dialogs(() => FormDriver.Press(f, Keys.Escape)));
             Assert.False(details.Enabled);
-            Assert.Equal(new[] { "Are you sure you want to close this screen?" }, FormDriver.Dialogs(() => Press(f, Keys.Escape)));
+            Assert.Equal(new[] { "Are you sure you want to close this screen?" }, FormDriver.Dialogs(() => FormDriver.Press(f, Keys.Escape)));
             Assert.True(f.IsDisposed);
             main.Close();
         }
