@@ -449,9 +449,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // flagged.
             if (intFocusRow >= 0)
             {
-                // This indexes the table by grid row handle, so it only matches the right row
-                // while the grid view is unsorted and unfiltered.
-                DataRow for_dr = DBDataset.Tables[Job_Key.TableName].Rows[intFocusRow];
+                // The grid view maps the handle to its data row, so sorting and filtering do not
+                // change which row is flagged.
+                DataRow for_dr = DocumentView.GetDataRow(intFocusRow);
                 for_dr["SELECT"] = true;
             }
 
@@ -466,8 +466,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // cannot remove this row.
             if (blnUpdate == false && intFocusRow >= 0)
             {
-                DataRow for_dr = DBDataset.Tables[Job_Key.TableName].Rows[intFocusRow];
-                for_dr["SELECT"] = false;
+                dr["SELECT"] = false;
             }
             // Any SELECT flags left over are cleared so the next delete starts with no marked
             // rows.
@@ -631,13 +630,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 return;
             }
 
-            // The key is built from MySDocument_Info as it stands before SaveTableRecord_SDocument
-            // below reloads it from the input boxes. In NEW mode that is the record last shown or
-            // initialised.
+            // The key is built from the input boxes, with the counter chosen the same way
+            // SaveTableRecord_SDocument below chooses it.
             Job_Key.BranchID = Library_Resources.GlobalParameter.BranchID;
-            Job_Key.Job_No = MySDocument_Info.Job_No;
-            Job_Key.TableKey1 = MySDocument_Info.SD_Code;	
-            Job_Key.TableKey2 = MySDocument_Info.Int_Counter.ToString().Trim();	
+            Job_Key.Job_No = TxtJobNo.Text.Trim();
+            Job_Key.TableKey1 = (TxtSD_Code.Text.ToString()).Split('-')[0].Trim();	
+            Job_Key.TableKey2 = CT_EntryMode.ToUpper().Trim() == "EDIT" ? mInt_Counter.ToString().Trim() : MySDocument_Class.Init_FieldName().Int_Counter.ToString().Trim();	
             Job_Key.TableName = Table_SDocument;
             Job_Key.EntryMode = FormEntryMode;
             Job_Key = K9_SeekKey.JobSDocument_SeekKey(Job_Key);
