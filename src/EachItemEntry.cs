@@ -104,14 +104,20 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 UpdateFieldName_VehicleInfo();
                 string TableName = CDS_TableInfo.CD1Table.CD1_ItemVehicle;
                 Job_Key.TableName = TableName;
-                mOK = MyVehicle_Class.SaveRecord_DBAdapter(Job_Key, ref CDSConnect.DBDataset, CDSConnect.DBConnect, MyVehicle_Info);
+                mOK = MyVehicle_Class.SaveRecord_DBAdapter(Job_Key, ref CDSConnect.DBDataset, CDSConnect.DBConnect, MyVehicle_Info) && mOK;
             }
 
             if (TxtIC_WithIC.Checked)
             {
                 UpdateFieldName_ItemCode();
                 Job_Key.TableName = CDS_TableInfo.CD1Table.CD1_ItemIC;
-                mOK = MyItemCode_Class.SaveRecord_DBAdapter(Job_Key, ref CDSConnect.DBDataset, CDSConnect.DBConnect, MyItemCode_Info);
+                mOK = MyItemCode_Class.SaveRecord_DBAdapter(Job_Key, ref CDSConnect.DBDataset, CDSConnect.DBConnect, MyItemCode_Info) && mOK;
+            }
+            // A failed save keeps the entry on screen, so nothing typed is lost.
+            if (!mOK)
+            {
+                MessageBox.Show("Fail to update.", "Item Entry");
+                return;
             }
 
             // In NEW mode the form stays open for the next line: inputs are cleared, the line
