@@ -152,6 +152,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
             Open_LookupTable();
             Open_JobTables();
+
+            // SELECT is a grid-only tick column that the item table does not carry. It must exist
+            // before binding, and without a header row too, or every Select("SELECT ='true'")
+            // filter fails.
+            if (! (CDS_DBDataset.Tables[DBTableName].Columns.Contains("SELECT")))
+            {
+                CDS_DBDataset.Tables[DBTableName].Columns.Add("SELECT", typeof(System.Boolean));
+            }
             
             // Without a header row there is nothing to show. The form stays empty, with no grid
             // data source, and the trader and invoice lookups are skipped.
@@ -163,14 +171,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
             GetLocalTrader();
             GetTableRecord_CargoInvoice();
-
-            // SELECT is a grid-only tick column that the item table does not carry. It must exist
-            // before binding, or the check column has no field and every Select("SELECT ='true'")
-            // filter fails.
-            if (! (CDS_DBDataset.Tables[DBTableName].Columns.Contains("SELECT")))
-            {
-                CDS_DBDataset.Tables[DBTableName].Columns.Add("SELECT", typeof(System.Boolean));
-            }
             this.gridCargoItemListing.DataSource = CDS_DBDataset.Tables[DBTableName];
             NoOfItem = CDS_DBDataset.Tables[DBTableName].Rows.Count;
         }
