@@ -332,13 +332,15 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // mPointer always has one element, so the first branch always runs. mPointer[0] starts
             // at 0, so the first tick on any row other than 0 clears SELECT on table row 0 before
             // the new position is stored.
-            System.Int32 mCurRow = Convert.ToInt32(gridView1.FocusedRowHandle);
+            System.Int32 mCurRow = gridView1.GetDataSourceRowIndex(gridView1.FocusedRowHandle);
+            if (mCurRow < 0)
+                return;
             if (mPointer.Length > 0)
             {
                 if (mPointer[0] != mCurRow)
                 {
-                    // The stored focused-row handle is used directly as an index into the table's
-                    // Rows.
+                    // The stored data source index of the focused row is used as an index into the
+                    // table's Rows.
                     DataRow mRow = CDS_DBDataset.Tables[JobList_DBTable].Rows[mPointer[0]];
                     mRow["SELECT"] = (object)false;
                     mPointer[0] = mCurRow;
@@ -410,9 +412,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 
                 MainKey.Job_No = mRow[0]["JOB_NO"].ToString();
-                // The branch is a fixed value here, not read from the row, so any job number is
-                // paired with this branch whatever branch it was listed under.
-                MainKey.BranchID = "HQ ";
+                // The branch is read from the selected row, so the job number is paired with the
+                // branch it was listed under.
+                MainKey.BranchID = mRow[0]["BranchID"].ToString();
 
                 Form fFormEdit = new ItemEntry_Listing(MainKey, ref lTrue);
                 FormTools.OpenSecondForm(ref fFormEdit, "Item Entry Screen", this);
@@ -453,8 +455,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
 
                 MainKey.Job_No = mRow[0]["JOB_NO"].ToString();
-                // Unlike the container and cargo item paths, this one takes the branch from the
-                // selected row.
+                // Like the cargo item path, and unlike the container path, this one takes the
+                // branch from the selected row.
                 MainKey.BranchID = mRow[0]["BranchID"].ToString();
 
                 Form fFormEdit = new SupportDocumentScreen(MainKey, ref lTrue);

@@ -307,6 +307,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return r;
         }
 
+        /// <summary>The index in the bound table of a handle's row (a handle is that index here); negative for no data row.</summary>
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            return GetDataRow(rowHandle) != null ? rowHandle : GridControl.InvalidRowHandle;
+        }
+
         internal object GetRowCellValue(int rowHandle, GridColumn column)
         {
             DataRow r = GetDataRow(rowHandle);
