@@ -1248,9 +1248,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtInvoiceValue.Properties.Appearance.BackColor = System.Drawing.Color.White;
             this.TxtInvoiceValue.Properties.Appearance.Options.UseBackColor = true;
             this.TxtInvoiceValue.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
-            this.TxtInvoiceValue.Properties.DisplayFormat.FormatString = "###,###,##";
+            this.TxtInvoiceValue.Properties.DisplayFormat.FormatString = "###,###,##0.00";
             this.TxtInvoiceValue.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.TxtInvoiceValue.Properties.EditFormat.FormatString = "###,###,##";
+            this.TxtInvoiceValue.Properties.EditFormat.FormatString = "###,###,##0.00";
             this.TxtInvoiceValue.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.TxtInvoiceValue.Properties.Mask.EditMask = "n2";
             this.TxtInvoiceValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
@@ -2024,7 +2024,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.Name = "SupportDocumentScreen";
             this.Text = "ContainerScreen";
             this.Load += new System.EventHandler(this.SDocument_Load);
-            this.Click += new System.EventHandler(this.btnDelete_Click);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.SDocumentScreen_KeyUp);
             ((System.ComponentModel.ISupportInitialize)(this.groupJobRecordInput)).EndInit();
             this.groupJobRecordInput.ResumeLayout(false);
