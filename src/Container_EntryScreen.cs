@@ -1495,9 +1495,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.TxtInvoiceValue.Properties.Appearance.BackColor = Color.White;
             this.TxtInvoiceValue.Properties.Appearance.Options.UseBackColor = true;
             this.TxtInvoiceValue.Properties.BorderStyle = BorderStyles.Office2003;
-            this.TxtInvoiceValue.Properties.DisplayFormat.FormatString = "###,###,##";
+            this.TxtInvoiceValue.Properties.DisplayFormat.FormatString = "###,###,##0.00";
             this.TxtInvoiceValue.Properties.DisplayFormat.FormatType = FormatType.Numeric;
-            this.TxtInvoiceValue.Properties.EditFormat.FormatString = "###,###,##";
+            this.TxtInvoiceValue.Properties.EditFormat.FormatString = "###,###,##0.00";
             this.TxtInvoiceValue.Properties.EditFormat.FormatType = FormatType.Numeric;
             this.TxtInvoiceValue.Properties.Mask.EditMask = "n2";
             this.TxtInvoiceValue.Properties.Mask.MaskType = MaskType.Numeric;
