@@ -915,7 +915,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 if (mSDPointer[0] != intFocusRow)
                 {
-                    DataRow for_dr = DBDataset.Tables[Table_SDocument].Rows[mSDPointer[0]];
+                    DataRow for_dr = DocumentView.GetDataRow(mSDPointer[0]);
                     for_dr["SELECT"] = false;
                     mSDPointer[0] = intFocusRow;
                 }

@@ -61,7 +61,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         }
         /// <summary>
         /// Keeps at most one document row marked. The row marked before is cleared first, then the
-        /// focused row is marked and its index saved in mSDPointer[0].
+        /// focused row is marked and its handle saved in mSDPointer[0].
         /// </summary>
         private void SelectEditRecord_SDocument()
         {
@@ -73,7 +73,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 // leaves its flag set.
                 if (mSDPointer[0] != RowIndex)
                 {
-                    Info_row = DBDataset.Tables[Table_SDocument].Rows[mSDPointer[0]];
+                    Info_row = DocumentView.GetDataRow(mSDPointer[0]);
                     Info_row["SELECT"] = false;
                     mSDPointer[0] = RowIndex;
                 }
@@ -243,7 +243,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             // Negative handles are not data rows, so no table row is marked or unmarked for them.
             if (RowIndex_Curt >= 0)
             {
-                Info_row = DBDataset.Tables[Job_Key.TableName].Rows[RowIndex_Curt];
+                Info_row = ContainerView.GetDataRow(RowIndex_Curt);
                 Info_row["SELECT"] = true;
             }
             DataRow dr = ContainerView.GetDataRow(RowIndex_Curt);
@@ -251,7 +251,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             bool bol_DelChecker = DeleteContainer_Confirm();
             if (bol_DelChecker == false && RowIndex_Curt >= 0)
             {
-                Info_row = DBDataset.Tables[Job_Key.TableName].Rows[RowIndex_Curt];
+                Info_row = ContainerView.GetDataRow(RowIndex_Curt);
                 Info_row["SELECT"] = false;
             }
             ActivateContainer();
@@ -295,7 +295,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 if (mCTPointer[0] != RowIndex)
                 {
-                    Info_row = DBDataset.Tables[Table_Container].Rows[mCTPointer[0]];
+                    Info_row = ContainerView.GetDataRow(mCTPointer[0]);
                     Info_row["SELECT"] = false;
                     mCTPointer[0] = RowIndex;
                 }
@@ -323,7 +323,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 if (mCTPointer[0] != RowIndex)
                 {
-                    Info_row = DBDataset.Tables[Table_Container].Rows[mCTPointer[0]];
+                    Info_row = ContainerView.GetDataRow(mCTPointer[0]);
                     Info_row["SELECT"] = false;
                     mCTPointer[0] = RowIndex;
                 }

@@ -1959,7 +1959,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         }
 
         /// <summary>
-        /// Keeps a single ticked row. mPointer[0] holds the row index last ticked. Ticking another
+        /// Keeps a single ticked row. mPointer[0] holds the handle of the row last ticked. Ticking another
         /// row clears the old one first, so with row 2 ticked, a click on row 5 sets row 2 to false
         /// and stores 5.
         /// </summary>
@@ -1975,9 +1975,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
             else if (this.mPointer[0] != num)
             {
-                // mPointer holds a DataTable row index taken from the grid's FocusedRowHandle.
-                // These only match while the grid is neither sorted nor filtered.
-                this.CDS_DBDataset.Tables[this.DBTableName].Rows[this.mPointer[0]]["SELECT"] = false;
+                this.ContainerView.GetDataRow(this.mPointer[0])["SELECT"] = false;
                 this.mPointer[0] = num;
             }
             this.DisplayRecord(this.ContainerView.GetDataRow(num));

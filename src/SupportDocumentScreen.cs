@@ -822,9 +822,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 					// check box itself.
 					if (mPointer[0] != NewPosition)
 					{
-						// The remembered position is used as a table row index, which matches the
-						// grid row handle only while the grid is unsorted and unfiltered.
-						dr = this.CDS_DBDataset.Tables[DBTableName].Rows[mPointer[0]];
+						dr = this.DocumentView.GetDataRow(mPointer[0]);
 						dr["SELECT"] = false;
 						mPointer[0] = NewPosition;
 					}
