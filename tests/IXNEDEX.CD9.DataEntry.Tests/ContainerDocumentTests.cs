@@ -162,6 +162,8 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             AddDocument("J2", "PL", "PL-2");
             Form screen = OpenScreen("Supporting Documents", "J2");
             FormDriver.Tick(FormDriver.Find<GridControl>(screen, "gridSDocumentListing"), "REF_NO", "INV-1");
+            // A click on the screen's background runs no Delete, so nothing is asked.
+            Assert.Empty(FormDriver.Dialogs(() => FormDriver.Raise(screen, "OnClick", EventArgs.Empty)));
             FormDriver.Dialogs(() => Click(screen, "btnDelete"));
 
             Assert.Equal("PL-2", Stored("Select group_concat(REF_NO) from CD9_SDocuments"));

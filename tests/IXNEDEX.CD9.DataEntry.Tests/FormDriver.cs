@@ -97,7 +97,10 @@ namespace IXNEDEX.CD9.DataEntry.Tests
                 .Single(r => (int)r.Tag >= 0 && Convert.ToString(r.Cells[col].FormattedValue).Trim() == sText);
         }
 
-        private static void Raise(Control control, string sMethod, EventArgs e)
+        /// <summary>
+        /// Calls the control's On... method, as the event's source does.
+        /// </summary>
+        public static void Raise(Control control, string sMethod, EventArgs e)
         {
             control.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new[] { e.GetType() }, null).Invoke(control, new object[] { e });

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -154,6 +155,47 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.True(vehicleOpen && codesOpen);
             Assert.Equal("Proton CH-123 1800 2023", Stored("Select Brand || ' ' || Chasis_No || ' ' || Vehicle_CC || ' ' || strftime('%Y', Manufactured_Year) from CD1_ItemVehicle where BranchID = ? and Job_No = ? and Line_No = '0001'"));
             Assert.Equal("001 8703.23", Stored("Select IC1_Type || ' ' || IC1_HS from CD1_ItemIC where BranchID = ? and Job_No = ? and Line_No = '0001'"));
+        }
+
+        [Fact]
+        public void FailedSave_SaysSoAndKeepsTheEntry()
+        {
+            ItemEntry_Listing listing = OpenItemListing();
+            db.ExecuteCommand("Drop table CD1_ItemVehicle");
+            string product = null;
+            List<string> shown = null;
+            FormDriver.Dialogs(() => Click(listing, "btnNew"), dialog =>
+            {
+                FormDriver.Find<TextEdit>(dialog, "TxtProduct").Text = "CAR-01";
+                FormDriver.Find<CheckEdit>(dialog, "TxtWithVehicle").Checked = true;
+                FormDriver.Find<TextEdit>(dialog, "TxtVehicle_Brand").Text = "Proton";
+                // The item dialog, still open, is listed first and left open.
+                shown = FormDriver.Dialogs(() => Click(dialog, "btnSave"), box => { if (box != dialog) box.DialogResult = DialogResult.OK; });
+                product = FormDriver.Find<TextEdit>(dialog, "TxtProduct").Text;
+                Click(dialog, "btnExit");
+            });
+
+            Assert.Equal(new[] { "Item Entry", "Fail to update." }, shown);
+            Assert.Equal("CAR-01", product);
+        }
+
+        /// <summary>
+        /// The job listing lists every branch's jobs; the item listing opens the ticked job under its own branch.
+        /// </summary>
+        [Fact]
+        public void ItemListing_OfAnotherBranchsJob_ShowsThatJob()
+        {
+            db.ExecuteCommand("Insert into CD9_JobHeader (BranchID, Job_No, Open_Date, Transport_Mode, Trx_Type) values (?, ?, ?, ?, ?)",
+                "KL", "J0002", new DateTime(2024, 3, 2), "1", "K9A");
+            db.ExecuteCommand("Insert into CD9_CargoItems (BranchID, Job_No, ITEM_NO, PRODUCT_CODE) values (?, ?, ?, ?)", "KL", "J0002", "0001", "RIC-01");
+            Form jobs = FormDriver.Open(main, "Cargo Items");
+            FormDriver.Tick(FormDriver.Find<DevExpress.XtraGrid.GridControl>(jobs, "gridJobListing"), "Job_No", "J0002");
+            Click(jobs, "btnAction");
+            Application.DoEvents();
+            ItemEntry_Listing listing = main.MdiChildren.OfType<ItemEntry_Listing>().Single();
+
+            Assert.Equal("J0002", FormDriver.Find<TextEdit>(listing, "TxtJobNo").Text);
+            Assert.Equal("RIC-01", Assert.Single(Lines(listing).Select())["PRODUCT_CODE"]);
         }
 
         [Fact]
