@@ -10,7 +10,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 {
     public partial class CD9_MainEntry
     {
-        #region "Method-1: Init CD9 Batch variables, Class"
+        #region "Init CD9 Batch variables, Class"
         /// <summary>
         /// Copies the table names used as keys into DBDataset.Tables; must run before
         /// GridBinding_C9Table, which indexes the dataset by these names.

@@ -35,8 +35,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             Init_DefaultSetting(); 
             LoadLookUpTables_Global();
                         
-            // The key gets a normalised mode, but the test below for "EDIT" compares FormEntryMode
-            // exactly, so its case must match.
+            // The key gets a normalised mode. FormEntryMode is upper case already: the key
+            // constructor upper-cases it and the other keeps "NEW".
             K9Key.EntryMode = FormEntryMode.ToUpper().Trim();
             
             CD9_LoadTables.LoadAll_TrxTables(K9Key, ref CDS_Connect);
@@ -54,7 +54,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 groupControl_HeaderButton.Enabled = false;
                 TxtJobNo.Enabled = false;
-                LoadExitingRecord_CD9Table();
+                LoadExistingRecord_CD9Table();
             }
             else
             {
@@ -66,7 +66,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             GridBinding_C9Table();
         }
        
-        #region "Method-3: Bind data to GridView"
+        #region "Bind data to GridView"
         /// <summary>
         /// Adds an unbound bool "SELECT" column for row ticking; the Contains check keeps it from
         /// being added twice when grids are bound again.
@@ -92,12 +92,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             gridItemListing.DataSource = DBDataset.Tables[Table_CargoItem];
         }       
         #endregion
-        #region " Method-4: LoadExitingRecord_CD9Table"
+        #region "LoadExistingRecord_CD9Table"
         /// <summary>
         /// Traders are stored by type: "1" local, "2" overseas, "9" applicant. SDKey is reused and
         /// only Type changes between fetches.
         /// </summary>
-        private void LoadExitingRecord_CD9Table()
+        private void LoadExistingRecord_CD9Table()
         {   
             //Load the CD9 _JobHeader table
             K9Key.TableName = Table_JobHeader;

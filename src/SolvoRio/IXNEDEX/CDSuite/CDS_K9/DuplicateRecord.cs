@@ -88,7 +88,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
             K9Key.Job_No = mJobNo;
             CD9_LoadTables.LoadAll_TrxTables(K9Key, ref CDS_Connect);
 
-            LoadExitingRecord_CD9Table();
+            LoadExistingRecord_CD9Table();
             GridBinding_ItemTable();
         }
         /// <summary>
@@ -179,7 +179,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
         /// as in the item listing: locked, as they are copied as they stand. The K1 fields that
         /// no K9 value fills stay blank.
         /// </summary>
-        private void LoadExitingRecord_CD9Table()
+        private void LoadExistingRecord_CD9Table()
         {
             K9Key.TableName = CDS_TableInfo.CD9Table.JobHeader;
             K9Key = K9_SeekKey.JobHeader_SeekKey(K9Key);
