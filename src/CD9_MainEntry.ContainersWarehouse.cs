@@ -65,7 +65,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void SelectEditRecord_SDocument()
         {
-            int RowIndex = Convert.ToInt32(DocumentView.FocusedRowHandle);
+            int RowIndex = DocumentView.FocusedRowHandle;
             DataRow Info_row;
             if (mSDPointer.Length > 0)
             {
@@ -237,7 +237,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void DeleteKey_DeleteContainer()
         {
-            int RowIndex_Curt = System.Convert.ToInt32(ContainerView.FocusedRowHandle);
+            int RowIndex_Curt = ContainerView.FocusedRowHandle;
             Job_Key.TableName = Table_Container;
             DataRow Info_row;
             // Negative handles are not data rows, so no table row is marked or unmarked for them.
@@ -288,7 +288,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void repositoryItemCheckEdit2_Click(object sender, System.EventArgs e)
         {
-            int RowIndex = Convert.ToInt32(ContainerView.FocusedRowHandle);
+            int RowIndex = ContainerView.FocusedRowHandle;
             int iRow_Count = DBDataset.Tables[Table_Container].Rows.Count;
             DataRow Info_row;
             if ((mCTPointer.Length > 0) && mCTPointer[0] < iRow_Count)
@@ -317,7 +317,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void SelectRecord_Container()
         {
-            int RowIndex = Convert.ToInt32(ContainerView.FocusedRowHandle);
+            int RowIndex = ContainerView.FocusedRowHandle;
             DataRow Info_row;
             if ((mCTPointer.Length > 0))
             {

@@ -438,7 +438,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         #region "SDocument Update Function"
         private void DeleteKey_DeleteSDocument()
         {
-            int intFocusRow = Convert.ToInt32(DocumentView.FocusedRowHandle);
+            int intFocusRow = DocumentView.FocusedRowHandle;
 
 
 
@@ -906,7 +906,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void repositoryItemCheckEdit_SDCode_Click(object sender, EventArgs e)
         {
 
-            int intFocusRow = Convert.ToInt32(DocumentView.FocusedRowHandle);
+            int intFocusRow = DocumentView.FocusedRowHandle;
             int intRowCount = DBDataset.Tables[Table_SDocument].Rows.Count;
 
             // A tick on a different row clears the earlier row's SELECT, so at most one row stays

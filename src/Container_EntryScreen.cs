@@ -1965,7 +1965,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
         {
-            int num = Convert.ToInt32(this.ContainerView.FocusedRowHandle);
+            int num = this.ContainerView.FocusedRowHandle;
             int count = this.CDS_DBDataset.Tables[this.DBTableName].Rows.Count;
             // If the stored index is now past the row count (for example after deletes), the old
             // row is not touched and the pointer just moves to the clicked row.

@@ -360,7 +360,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
             // FocusedRowHandle may be the auto-filter row or a group row; GetDataRow returns null
             // there and the handler stops.
-            int RowX = Convert.ToInt32(((GridView)gridView1).FocusedRowHandle);
+            int RowX = gridView1.FocusedRowHandle;
             DataRow foundRows = gridView1.GetDataRow(RowX);
             if (foundRows == null)
                 return;

@@ -342,7 +342,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                     // The stored data source index of the focused row is used as an index into the
                     // table's Rows.
                     DataRow mRow = CDS_DBDataset.Tables[JobList_DBTable].Rows[mPointer[0]];
-                    mRow["SELECT"] = (object)false;
+                    mRow["SELECT"] = false;
                     mPointer[0] = mCurRow;
                 }
             }
@@ -494,14 +494,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             MainKey.TableName = JobList_DBTable;
             Tools.Clear_RowSelect(MainKey, ref CDS_DBDataset);
 
-            System.Int32 mCurRow = Convert.ToInt32(gridView1.FocusedRowHandle);
+            System.Int32 mCurRow = gridView1.FocusedRowHandle;
            
             DataRow mRow = gridView1.GetDataRow(mCurRow);
             // A null row is returned when the focused handle is not a data row, such as the
             // auto-filter row; nothing is selected or opened then.
             if (mRow == null)
                 return;
-            mRow["SELECT"] = (object)true;
+            mRow["SELECT"] = true;
 
             Make_Choice();
 

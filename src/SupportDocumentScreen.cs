@@ -806,7 +806,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 		{
 			// mPointer[0] holds the position of the last ticked row, so that only one row stays
 			// ticked at a time.
-			int NewPosition = System.Convert.ToInt32(this.DocumentView.FocusedRowHandle);
+			int NewPosition = this.DocumentView.FocusedRowHandle;
 			int MaxDataRows = this.CDS_DBDataset.Tables[DBTableName].Rows.Count;
 
 			DataRow dr     = null;
