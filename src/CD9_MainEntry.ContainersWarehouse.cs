@@ -263,9 +263,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             TxtCTSize.Text = MyContainer_Info.CT_Size;
             // Value_All gives the full list entry the combo boxes hold, rather than the bare
             // stored code.
-            string strValue = ScanArrayValue.GetArray(MyContainer_Info.CT_Status, ApplInfo.FixArray_Type.CT_Status, 1, FixArray_ReturnValue.Value_All);
+            string strValue = ScanArrayValue.GetArray(MyContainer_Info.CT_Status, ApplInfo.FixArray_Type.CT_Status, (int)ApplInfo.FixArray_KeySize.ValueOne, FixArray_ReturnValue.Value_All);
             TxtCTStatus.Text = strValue;
-            strValue = ScanArrayValue.GetArray(MyContainer_Info.CT_Type, ApplInfo.FixArray_Type.CT_Type, 1, FixArray_ReturnValue.Value_All);
+            strValue = ScanArrayValue.GetArray(MyContainer_Info.CT_Type, ApplInfo.FixArray_Type.CT_Type, (int)ApplInfo.FixArray_KeySize.ValueOne, FixArray_ReturnValue.Value_All);
             TxtCTType.Text = strValue;
         }
         private void ContainerView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -365,10 +365,10 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 case "CT_STATUS":
                     // The grid stores the code and shows the Display form of the list entry
                     // instead.
-                    e.DisplayText = ScanArrayValue.GetArray(e.Value.ToString(), ApplInfo.FixArray_Type.CT_Status, 1, FixArray_ReturnValue.Display);
+                    e.DisplayText = ScanArrayValue.GetArray(e.Value.ToString(), ApplInfo.FixArray_Type.CT_Status, (int)ApplInfo.FixArray_KeySize.ValueOne, FixArray_ReturnValue.Display);
                     break;
                 case "CT_TYPE":
-                    e.DisplayText = ScanArrayValue.GetArray(e.Value.ToString(), ApplInfo.FixArray_Type.CT_Type, 1, FixArray_ReturnValue.Display);
+                    e.DisplayText = ScanArrayValue.GetArray(e.Value.ToString(), ApplInfo.FixArray_Type.CT_Type, (int)ApplInfo.FixArray_KeySize.ValueOne, FixArray_ReturnValue.Display);
                     break;
             }
         }

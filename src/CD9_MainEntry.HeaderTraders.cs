@@ -22,7 +22,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
             Display_InputValue.TextValue(TxtJobNo, MyHeader_Info.Job_No, false);
             TxtOpenDate.DateTime = MyHeader_Info.Open_Date;
-            TxtTrptMode.Text = ScanArrayValue.GetArray(MyHeader_Info.Trpt_Mode, ApplInfo.FixArray_Type.TrptMode, 1, FixArray_ReturnValue.ArrayValue);
+            TxtTrptMode.Text = ScanArrayValue.GetArray(MyHeader_Info.Trpt_Mode, ApplInfo.FixArray_Type.TrptMode, (int)ApplInfo.FixArray_KeySize.TrptMode, FixArray_ReturnValue.ArrayValue);
 
             Display_InputValue.TextValue(TxtTrxType, MyHeader_Info.Trx_Type, true);
             Display_InputValue.TextValue(TxtLTCode, MyHeader_Info.LT_Code, true);

@@ -340,7 +340,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                     // array; transaction types are looked up in the reference dataset filled by
                     // LoadLookUpTables.
                     e.DisplayText = ScanArrayValue.GetArray(e.Value.ToString(),
-                        SolvoRio.IXNEDEX_CDS.ApplInfo.FixArray_Type.TrptMode,1,
+                        SolvoRio.IXNEDEX_CDS.ApplInfo.FixArray_Type.TrptMode,(int)FixArray_KeySize.TrptMode,
                         FixArray_ReturnValue.Text);
                     break;
                 case "TRX_TYPE":
