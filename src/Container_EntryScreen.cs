@@ -221,10 +221,10 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 }
                 // Loading the ticked record can move the focused row, so the current pointer is
                 // saved first and focus is put back afterwards.
-                int num = this.mPointer[0];
+                int lastTickedRow = this.mPointer[0];
                 this.GetFieldName_ContainerInfo(rowArray[0]);
                 this.SaveTo_InputFields();
-                this.ContainerView.FocusedRowHandle = num;
+                this.ContainerView.FocusedRowHandle = lastTickedRow;
                 this.DeleteRecord();
             }
             catch (Exception exception)
@@ -243,11 +243,11 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             }
             // Same order as in Delete: save the pointer, load the ticked row into the inputs, then
             // restore focus.
-            int num = this.mPointer[0];
+            int lastTickedRow = this.mPointer[0];
             this.groupControl_CTDetails.Enabled = true;
             this.GetFieldName_ContainerInfo(rowArray[0]);
             this.SaveTo_InputFields();
-            this.ContainerView.FocusedRowHandle = num;
+            this.ContainerView.FocusedRowHandle = lastTickedRow;
             // In edit mode the container number cannot change, because it identifies the row being
             // edited. The list and the action buttons are locked until Save or Cancel.
             this.TxtCTNo.Enabled = false;
@@ -303,7 +303,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private bool CheckNotEmpty(TextEdit mInput)
         {
-            bool flag = false;
             ConditionValidationRule rule = new ConditionValidationRule {
                 ConditionOperator = ConditionOperator.IsNotBlank,
                 ErrorText = "Please enter a value"
@@ -333,13 +332,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void ContainerScreen_KeyUp(object sender, KeyEventArgs e)
         {
-            string str = e.KeyCode.ToString().ToUpper();
-            string str2 = str;
-            if (str2 != null)
+            string keyName = e.KeyCode.ToString().ToUpper();
+            if (keyName != null)
             {
-                if (!(str2 == "ESCAPE"))
+                if (!(keyName == "ESCAPE"))
                 {
-                    if (str2 == "INSERT")
+                    if (keyName == "INSERT")
                     {
                         this.Insert_Container();
                     }
@@ -395,13 +393,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
                 // The switch uses the column's Name, not its FieldName, so renaming a grid column
                 // stops its code from being turned into a description.
-                string str2 = e.Column.Name.ToUpper();
-                string str = str2;
-                if (str2 != null)
+                string columnName = e.Column.Name.ToUpper();
+                if (columnName != null)
                 {
-                    if (!(str == "CT_TYPE"))
+                    if (!(columnName == "CT_TYPE"))
                     {
-                        if (str == "CT_STATUS")
+                        if (columnName == "CT_STATUS")
                         {
                             // The stored status code is looked up in the CT_Status fixed list and
                             // shown as its description. CT_TYPE does the same with the CT_Type
@@ -1941,17 +1938,17 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             // The same location and job condition is appended to every query, so all the job
             // tables are limited to this job of the program's location.
-            string str2 = Operator.GetLocationCode_Statement() + " and Job_No = ?";
-            string str = "Select * from " + CDS_TableInfo.CD9Table.JobHeader + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobHeader, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
-            str = "Select * from " + CDS_TableInfo.CD9Table.JobTrader + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobTrader, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
-            str = "Select * from " + CDS_TableInfo.CD9Table.CargoInvoice + str2;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.CargoInvoice, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            string jobCondition = Operator.GetLocationCode_Statement() + " and Job_No = ?";
+            string sql = "Select * from " + CDS_TableInfo.CD9Table.JobHeader + jobCondition;
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobHeader, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            sql = "Select * from " + CDS_TableInfo.CD9Table.JobTrader + jobCondition;
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobTrader, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            sql = "Select * from " + CDS_TableInfo.CD9Table.CargoInvoice + jobCondition;
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.CargoInvoice, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
             // DBTableName is used as the DataSet table key. The grid and the tick checks all read
             // that table.
-            str = "Select * from " + this.DBTableName + str2;
-            this.CDS_DBAccess.GetTableRecords(this.DBTableName, str, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            sql = "Select * from " + this.DBTableName + jobCondition;
+            this.CDS_DBAccess.GetTableRecords(this.DBTableName, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
         }
 
         private void Open_LookupTable()
@@ -1965,20 +1962,20 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void repositoryItemCheckEdit1_Click(object sender, EventArgs e)
         {
-            int num = this.ContainerView.FocusedRowHandle;
-            int count = this.CDS_DBDataset.Tables[this.DBTableName].Rows.Count;
+            int clickedRow = this.ContainerView.FocusedRowHandle;
+            int rowCount = this.CDS_DBDataset.Tables[this.DBTableName].Rows.Count;
             // If the stored index is now past the row count (for example after deletes), the old
             // row is not touched and the pointer just moves to the clicked row.
-            if ((this.mPointer.Length <= 0) || (this.mPointer[0] >= count))
+            if ((this.mPointer.Length <= 0) || (this.mPointer[0] >= rowCount))
             {
-                this.mPointer[0] = num;
+                this.mPointer[0] = clickedRow;
             }
-            else if (this.mPointer[0] != num)
+            else if (this.mPointer[0] != clickedRow)
             {
                 this.ContainerView.GetDataRow(this.mPointer[0])["SELECT"] = false;
-                this.mPointer[0] = num;
+                this.mPointer[0] = clickedRow;
             }
-            this.DisplayRecord(this.ContainerView.GetDataRow(num));
+            this.DisplayRecord(this.ContainerView.GetDataRow(clickedRow));
         }
 
         private void SaveTo_InputFields()
@@ -2047,7 +2044,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void UpdateInputField_CargoInvoice()
         {
-            Color slateBlue = Color.SlateBlue;
             Display_InputValue.TextValue(this.TxtCargoClass, this.MyCargoInv_Info.Cargo_Class, false);
             Display_InputValue.TextValue(this.TxtCargoDescription1, this.MyCargoInv_Info.Cargo_Desc1, false);
             Display_InputValue.TextValue(this.TxtCargoDescription2, this.MyCargoInv_Info.Cargo_Desc2, false);
@@ -2057,15 +2053,14 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
         private void UpdateInputField_JobHeader()
         {
-            string str = "";
-            Color slateBlue = Color.SlateBlue;
+            string shownText = "";
             Display_InputValue.TextValue(this.TxtJobNo, this.MyHeader_Info.Job_No, false);
             Display_InputValue.TextValue(this.TxtOpenDate, this.MyHeader_Info.Open_Date, false);
             Display_InputValue.TextValue(this.TxtTrxType, this.MyHeader_Info.Trx_Type, false);
-            str = ScanArrayValue.GetArray(this.MyHeader_Info.Trpt_Mode, FixArray_Type.TrptMode, (int)FixArray_KeySize.TrptMode, FixArray_ReturnValue.Value_All);
-            Display_InputValue.TextValue(this.TxtTransportMode, str, false);
-            str = ScanArrayValue.GetArray(this.MyHeader_Info.Shipment_Type, FixArray_Type.ShipmentType, (int)FixArray_KeySize.ShipmentType, FixArray_ReturnValue.DES_F);
-            Display_InputValue.TextValue(this.TxtShipment, str, false);
+            shownText = ScanArrayValue.GetArray(this.MyHeader_Info.Trpt_Mode, FixArray_Type.TrptMode, (int)FixArray_KeySize.TrptMode, FixArray_ReturnValue.Value_All);
+            Display_InputValue.TextValue(this.TxtTransportMode, shownText, false);
+            shownText = ScanArrayValue.GetArray(this.MyHeader_Info.Shipment_Type, FixArray_Type.ShipmentType, (int)FixArray_KeySize.ShipmentType, FixArray_ReturnValue.DES_F);
+            Display_InputValue.TextValue(this.TxtShipment, shownText, false);
             Display_InputValue.TextValue(this.TxtImportDate, this.MyHeader_Info.Shipment_Date, false);
         }
 
@@ -2075,7 +2070,6 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// </summary>
         private void UpdateInputField_TPartner()
         {
-            Color slateBlue = Color.SlateBlue;
             Appl_MainKey key = new Appl_MainKey();
             key.TableName = CDS_TableInfo.CD9Table.JobTrader;
             key.Job_No = this.mJobNo;
