@@ -454,12 +454,12 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 			{
 				// The remembered row position is read before the input fields are filled, so focus
 				// can be put back on the ticked row afterwards.
-				int x = mPointer[0];
+				int lastTickedRow = mPointer[0];
 				this.groupSDocumentInput.Enabled = true;
 				dr = drArray[0];
 				GetFieldName_SDocument(dr);
 				SaveTo_InputFields();
-				this.DocumentView.FocusedRowHandle = x;
+				this.DocumentView.FocusedRowHandle = lastTickedRow;
 			}
 			else
 			{
@@ -498,11 +498,11 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 				
 				if (drArray.Length > 0)
 				{
-					int x = mPointer[0];
+					int lastTickedRow = mPointer[0];
 					dr = drArray[0];
 					GetFieldName_SDocument(dr);
 					SaveTo_InputFields();
-					this.DocumentView.FocusedRowHandle = x;
+					this.DocumentView.FocusedRowHandle = lastTickedRow;
 					// DeleteRecord asks for confirmation itself, so a "No" leaves all rows
 					// untouched.
 					DeleteRecord();
