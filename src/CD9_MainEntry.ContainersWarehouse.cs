@@ -21,7 +21,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
     	/// Gives the supporting-document input fields one shared fore colour, matching the colour
     	/// used for container and warehouse fields.
     	/// </summary>
-    	private void SetBackGroundColor_SDocument()
+    	private void SetForeColor_SDocument()
     	{
     		System.Drawing.Color color_db = System.Drawing.Color.SlateBlue;
     		TxtSD_Code.Properties.Appearance.ForeColor = color_db;
@@ -278,7 +278,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             MyContainer_Info = MyContainer_Class.Update_FieldName(dr);
             UpdateInputField_Container();
-            SetBackGroundColor_Container();
+            SetForeColor_Container();
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             DisplayContainerRecord(dr);
         }
     	
-    	private void SetBackGroundColor_Container()
+    	private void SetForeColor_Container()
     	{
     		System.Drawing.Color color_db = System.Drawing.Color.SlateBlue;
     		TxtCTNo.Properties.Appearance.ForeColor = color_db;

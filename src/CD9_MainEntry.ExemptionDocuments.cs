@@ -935,8 +935,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
             MySDocument_Info = MySDocument_Class.Update_FieldName(dr);
             UpdateInputField_SDocument();
-            // The Container background colour is also set when a document row is shown.
-            SetBackGroundColor_Container();
+            // The Container text colour is also set when a document row is shown.
+            SetForeColor_Container();
         }
         #endregion
 
@@ -952,7 +952,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             TxtSD_DateType.Text = strDateType;
             TxtSD_DateValue.Text = Library_Resources.Tools.Format_DisplayDate(MySDocument_Info.Date_Value);
 
-            SetBackGroundColor_SDocument();
+            SetForeColor_SDocument();
             return; 
         }
         #endregion

@@ -440,7 +440,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             this.GetFieldName_ContainerInfo(dr);
             this.SaveTo_InputFields();
-            this.SetBackGroundColor();
+            this.SetForeColor();
         }
 
         private void DeleteRecord()
@@ -1990,7 +1990,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// <summary>
         /// SlateBlue text marks fields that were filled from a stored record.
         /// </summary>
-        private void SetBackGroundColor()
+        private void SetForeColor()
         {
             Color mColor = Color.SlateBlue;
             this.TxtCTNo.Properties.Appearance.ForeColor = mColor;

@@ -729,15 +729,15 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 
 		#region View Record by single Click
 		
-		private void SetBackGroundColor()
+		private void SetForeColor()
 		{
 			// One colour marks the input fields as showing a stored record rather than new input.
-			Color bgColor = Color.SlateBlue;
-			this.TxtSDCode.Properties.Appearance.ForeColor = bgColor;
-			this.TxtSDStation.Properties.Appearance.ForeColor = bgColor;
-			this.TxtSD_RefNo.Properties.Appearance.ForeColor = bgColor;
-			this.TxtSD_DateType.Properties.Appearance.ForeColor = bgColor;
-			this.TxtSD_DateValue.Properties.Appearance.ForeColor = bgColor;
+			Color foreColor = Color.SlateBlue;
+			this.TxtSDCode.Properties.Appearance.ForeColor = foreColor;
+			this.TxtSDStation.Properties.Appearance.ForeColor = foreColor;
+			this.TxtSD_RefNo.Properties.Appearance.ForeColor = foreColor;
+			this.TxtSD_DateType.Properties.Appearance.ForeColor = foreColor;
+			this.TxtSD_DateValue.Properties.Appearance.ForeColor = foreColor;
 		}
 
 		#endregion
@@ -749,7 +749,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
 		{
 			GetFieldName_SDocument(dr);
 			SaveTo_InputFields();
-			SetBackGroundColor();
+			SetForeColor();
 		}
 
 		#endregion
