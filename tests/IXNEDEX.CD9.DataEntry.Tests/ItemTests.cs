@@ -50,11 +50,10 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         /// <summary>
         /// Menu "Cargo Items", the job ticked, the action button: the item listing.
         /// </summary>
-        private ItemEntry_Listing OpenItemListing()
+        private ItemEntry_Listing OpenItemListing(string sJobNo = "J0001")
         {
             Form jobs = FormDriver.Open(main, "Cargo Items");
-            DataTable jobRows = (DataTable)FormDriver.Find<DevExpress.XtraGrid.GridControl>(jobs, "gridJobListing").DataSource;
-            jobRows.Rows[0]["SELECT"] = true;
+            FormDriver.Tick(FormDriver.Find<DevExpress.XtraGrid.GridControl>(jobs, "gridJobListing"), "Job_No", sJobNo);
             FormDriver.Find<SimpleButton>(jobs, "btnAction").PerformClick();
             Application.DoEvents();
             return main.MdiChildren.OfType<ItemEntry_Listing>().Single();
@@ -188,11 +187,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             db.ExecuteCommand("Insert into CD9_JobHeader (BranchID, Job_No, Open_Date, Transport_Mode, Trx_Type) values (?, ?, ?, ?, ?)",
                 "KL", "J0002", new DateTime(2024, 3, 2), "1", "K9A");
             db.ExecuteCommand("Insert into CD9_CargoItems (BranchID, Job_No, ITEM_NO, PRODUCT_CODE) values (?, ?, ?, ?)", "KL", "J0002", "0001", "RIC-01");
-            Form jobs = FormDriver.Open(main, "Cargo Items");
-            FormDriver.Tick(FormDriver.Find<DevExpress.XtraGrid.GridControl>(jobs, "gridJobListing"), "Job_No", "J0002");
-            Click(jobs, "btnAction");
-            Application.DoEvents();
-            ItemEntry_Listing listing = main.MdiChildren.OfType<ItemEntry_Listing>().Single();
+            ItemEntry_Listing listing = OpenItemListing("J0002");
 
             Assert.Equal("J0002", FormDriver.Find<TextEdit>(listing, "TxtJobNo").Text);
             Assert.Equal("RIC-01", Assert.Single(Lines(listing).Select())["PRODUCT_CODE"]);
