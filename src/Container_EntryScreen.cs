@@ -496,6 +496,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             this.EntryMode = "New";
             this.groupControl_CTDetails.Enabled = true;
+            this.TxtCTNo.Enabled = true;
             this.TxtCTNo.Focus();
         }
 

@@ -81,6 +81,13 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             // Edit locks the number; the next New opens it again.
             Click(screen, "btnNew");
             Assert.True(FormDriver.Find<TextEdit>(screen, "TxtCTNo").Enabled);
+            // So does Insert after an edit is cancelled.
+            Click(screen, "btnCancel");
+            FormDriver.Tick(FormDriver.Find<GridControl>(screen, "gridContainerListing"), "CT_NO", "MSKU2222222");
+            Click(screen, "btnEdit");
+            Click(screen, "btnCancel");
+            PressKey(screen, Keys.Insert);
+            Assert.True(FormDriver.Find<TextEdit>(screen, "TxtCTNo").Enabled);
         }
 
         [Fact]
