@@ -43,6 +43,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private string DBTableName = SolvoRio.IXNEDEX_CDS.ApplInfo.CDS_TableInfo.CD9Table.Container;
         private string EntryMode = "";
         private string mJobNo = "";
+        private string mBranchID = "";
         private GroupControl groupJobRecordInput;
         private LookUpEdit TxtTrxType;
         private PopupContainerEdit TxtOverseaTrader;
@@ -179,7 +180,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         /// succeed, so a caller must check lTrue before showing the form. Otherwise its controls
         /// are null.
         /// </summary>
-        public Container_EntryScreen(string sJobNo, ref bool lTrue)
+        public Container_EntryScreen(string sJobNo, string sBranchID, ref bool lTrue)
         {
             lTrue = CD9_OpenConnection.TrxTable_Connect(ref this.CDS_DBAccess);
             if (lTrue)
@@ -190,6 +191,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                     this.InitializeComponent();
                     // The job number is trimmed once here and kept for the form's lifetime.
                     this.mJobNo = sJobNo.Trim();
+                    this.mBranchID = sBranchID.Trim();
                     lTrue = true;
                 }
             }
@@ -364,6 +366,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
                 this.UpdateInputField_TPartner();
                 Appl_MainKey key = new Appl_MainKey();
                 key.TableName = CDS_TableInfo.CD9Table.CargoInvoice;
+                key.BranchID = this.mBranchID;
                 key.Job_No = this.mJobNo;
                 this.MyCargoInv_Info = this.MyCargoInv_Class.FetchRecord(new CDS_SeekKey().JobCargoInv_SeekKey(key), this.CDS_DBDataset);
                 this.UpdateInputField_CargoInvoice();
@@ -1938,18 +1941,18 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void Open_JobTables()
         {
             // The same location and job condition is appended to every query, so all the job
-            // tables are limited to this job of the program's location.
+            // tables are limited to this job of its branch.
             string jobCondition = Operator.GetLocationCode_Statement() + " and Job_No = ?";
             string sql = "Select * from " + CDS_TableInfo.CD9Table.JobHeader + jobCondition;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobHeader, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobHeader, sql, ref this.CDS_DBDataset, this.mBranchID, this.mJobNo);
             sql = "Select * from " + CDS_TableInfo.CD9Table.JobTrader + jobCondition;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobTrader, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.JobTrader, sql, ref this.CDS_DBDataset, this.mBranchID, this.mJobNo);
             sql = "Select * from " + CDS_TableInfo.CD9Table.CargoInvoice + jobCondition;
-            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.CargoInvoice, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            this.CDS_DBAccess.GetTableRecords(CDS_TableInfo.CD9Table.CargoInvoice, sql, ref this.CDS_DBDataset, this.mBranchID, this.mJobNo);
             // DBTableName is used as the DataSet table key. The grid and the tick checks all read
             // that table.
             sql = "Select * from " + this.DBTableName + jobCondition;
-            this.CDS_DBAccess.GetTableRecords(this.DBTableName, sql, ref this.CDS_DBDataset, GlobalParameter.BranchID, this.mJobNo);
+            this.CDS_DBAccess.GetTableRecords(this.DBTableName, sql, ref this.CDS_DBDataset, this.mBranchID, this.mJobNo);
         }
 
         private void Open_LookupTable()
@@ -2018,7 +2021,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         private void UpdateFieldName_ContainerInfo()
         {
             this.MyContainer_Info = this.MyContainer_Class.Init_FieldName();
-            this.MyContainer_Info.BranchID = GlobalParameter.BranchID;
+            this.MyContainer_Info.BranchID = this.mBranchID;
             this.MyContainer_Info.Job_No = this.mJobNo;
             this.MyContainer_Info.CT_No = this.TxtCTNo.Text.Trim();
             this.MyContainer_Info.CT_Size = this.TxtCTSize.Text.Trim();
@@ -2027,7 +2030,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             this.MyContainer_Info.CT_Type = this.TxtCTType.Text.Split('-')[0].Trim();
             Appl_MainKey key = new Appl_MainKey();
             key.TableName = this.DBTableName;
-            key.BranchID = GlobalParameter.BranchID;
+            key.BranchID = this.mBranchID;
             key.Job_No = this.mJobNo;
             key.EntryMode = this.EntryMode.ToUpper();
             key.TableKey1 = this.MyContainer_Info.CT_No;
@@ -2073,6 +2076,7 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
         {
             Appl_MainKey key = new Appl_MainKey();
             key.TableName = CDS_TableInfo.CD9Table.JobTrader;
+            key.BranchID = this.mBranchID;
             key.Job_No = this.mJobNo;
             key.Type = "1";
             this.MyJobTrader_Info = this.MyJobTrader_Class.FetchRecord(new CDS_SeekKey().JobTrader_SeekKey(key), this.CDS_DBDataset);

@@ -435,9 +435,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
 
                 MainKey.Job_No = mRow[0]["JOB_NO"].ToString();
-                MainKey.BranchID = "HQ ";
+                MainKey.BranchID = mRow[0]["BranchID"].ToString();
 
-                Form fFormEdit = new Container_EntryScreen(MainKey.Job_No, ref lTrue);
+                Form fFormEdit = new Container_EntryScreen(MainKey.Job_No, MainKey.BranchID, ref lTrue);
                 FormTools.OpenSecondForm(ref fFormEdit, "Container Entry Only", this);
             }
             else
@@ -455,8 +455,8 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
 
                 MainKey.Job_No = mRow[0]["JOB_NO"].ToString();
-                // Like the cargo item path, and unlike the container path, this one takes the
-                // branch from the selected row.
+                // Like the cargo item and container paths, this one takes the branch from the
+                // selected row.
                 MainKey.BranchID = mRow[0]["BranchID"].ToString();
 
                 Form fFormEdit = new SupportDocumentScreen(MainKey, ref lTrue);
@@ -477,8 +477,9 @@ namespace SolvoRio.IXNEDEX_CDS.K9_Entry
             {
 
                 MainKey.Job_No = mRow[0]["JOB_NO"].ToString();
+                MainKey.BranchID = mRow[0]["BranchID"].ToString();
 
-                Form fFormEdit = new SolvoRio.IXNEDEX.CDSuite.CDS_K9.DuplicateRecord(MainKey.Job_No, ref lTrue);
+                Form fFormEdit = new SolvoRio.IXNEDEX.CDSuite.CDS_K9.DuplicateRecord(MainKey.Job_No, MainKey.BranchID, ref lTrue);
                 FormTools.OpenSecondForm(ref fFormEdit, "Duplicate Record", this);
             }
             else

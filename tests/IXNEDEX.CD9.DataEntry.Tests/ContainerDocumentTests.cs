@@ -91,6 +91,21 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         [Fact]
+        public void Containers_OfAnotherBranchsJob_ShowAndStoreUnderThatBranch()
+        {
+            db.ExecuteCommand("Insert into CD9_JobHeader (BranchID, Job_No, Open_Date, Transport_Mode) values (?, ?, ?, ?)", "KL", "J3", new DateTime(2024, 3, 2), "1");
+            db.ExecuteCommand("Insert into CD9_Container (BranchID, Job_No, CT_NO) values (?, ?, ?)", "KL", "J3", "TGHU3333333");
+            Form screen = OpenScreen("Containers", "J3");
+
+            Assert.Equal("J3", FormDriver.Find<TextEdit>(screen, "TxtJobNo").Text);
+            Assert.Equal(new[] { "TGHU3333333" }, Column(screen, "gridContainerListing", "CT_NO"));
+            Click(screen, "btnNew");
+            EnterContainer(screen, "TGHU4444444", "40FT", "2 - LCL", "3 - Import");
+            Click(screen, "btnSaveCT");
+            Assert.Equal("KL TGHU3333333,KL TGHU4444444", Stored("Select group_concat(BranchID || ' ' || CT_NO) from (Select * from CD9_Container order by CT_NO)"));
+        }
+
+        [Fact]
         public void Containers_DeleteRemovesTheTickedContainer()
         {
             AddContainer("J2", "MSKU2222222");

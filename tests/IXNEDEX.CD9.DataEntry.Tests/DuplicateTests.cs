@@ -71,6 +71,28 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         }
 
         [Fact]
+        public void AnotherBranchsJob_IsShownAndCopied()
+        {
+            MainWindow main = FormDriver.Start();
+            DBMethods db = new DBMethods();
+            Assert.True(db.OpenDBConnection("SystemDB"));
+            db.ExecuteCommand("Insert into CD9_JobHeader (BranchID, Job_No, Open_Date, Transport_Mode, Trx_Type) values (?, ?, ?, ?, ?)", "KL", "J5", new DateTime(2024, 3, 2), "1", "EX01");
+            db.ExecuteCommand("Insert into CD9_JobTrader (BranchID, Job_No, Type, Name) values (?, ?, ?, ?)", "KL", "J5", "1", "Beta Trading");
+            Form listing = FormDriver.Open(main, "Duplicate");
+            FormDriver.Tick(FormDriver.Find<GridControl>(listing, "gridJobListing"), "Job_No", "J5");
+            Form[] before = main.MdiChildren;
+            FormDriver.Find<SimpleButton>(listing, "btnAction").PerformClick();
+            Application.DoEvents();
+            Form screen = main.MdiChildren.Except(before).Single();
+            Assert.Equal("Beta Trading", FormDriver.Find<PopupContainerEdit>(screen, "ucLocalTrader").Text);
+
+            FormDriver.Find<LookUpEdit>(screen, "lookUpEdit1").Text = "J6";
+            Assert.Empty(FormDriver.Dialogs(() => FormDriver.Find<SimpleButton>(screen, "btnDuplicate").PerformClick()));
+            Assert.Equal("HQ EX01 Beta Trading", db.ExecuteScalar("Select H.BranchID || ' ' || Trx_Type || ' ' || Name from CD9_JobHeader H, CD9_JobTrader T where H.Job_No = ? and T.BranchID = H.BranchID and T.Job_No = H.Job_No", "J6"));
+            main.Close();
+        }
+
+        [Fact]
         public void CopyUnderExistingJobNoIsRefused()
         {
             MainWindow main = FormDriver.Start();

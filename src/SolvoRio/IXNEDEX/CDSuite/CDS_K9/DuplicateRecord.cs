@@ -43,6 +43,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
         /// The job shown, the one ticked in the Duplicate listing.
         /// </summary>
         string              mJobNo          = "";
+        string              mBranchID       = "";
 
         public DuplicateRecord()
         {
@@ -52,7 +53,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
         /// Opens the job's connections, as the main entry does; lTrue false when either fails,
         /// and the controls are then not built.
         /// </summary>
-        public DuplicateRecord(string cJobNo, ref bool lTrue)
+        public DuplicateRecord(string cJobNo, string cBranchID, ref bool lTrue)
         {
             lTrue = CD9_OpenConnection.TrxTable_Connect(ref DBAccess);
             if (lTrue)
@@ -62,6 +63,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
                 {
                     InitializeComponent();
                     mJobNo = cJobNo.Trim();
+                    mBranchID = cBranchID.Trim();
                     lTrue = true;
                 }
             }
@@ -84,7 +86,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
             CDS_Connect.DBDataset = DBDataset;
             Open_LookupTable();
 
-            K9Key.BranchID = GlobalParameter.BranchID;
+            K9Key.BranchID = mBranchID;
             K9Key.Job_No = mJobNo;
             CD9_LoadTables.LoadAll_TrxTables(K9Key, ref CDS_Connect);
 
@@ -105,7 +107,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
                 return;
             }
 
-            Job_Key = K9_SeekKey.JobHeader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobHeader, sNewJobNo, ""));
+            Job_Key = K9_SeekKey.JobHeader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobHeader, GlobalParameter.BranchID, sNewJobNo, ""));
             if (MyHeader_Class.CheckRecordExist(Job_Key, DBAccess))
             {
                 MessageBox.Show("Job No already exits.");
@@ -124,20 +126,20 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
             // Local trader, overseas trader and applicant, as the main entry saves them.
             foreach (string sType in new string[] { "1", "2", "9" })
             {
-                MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, mJobNo, sType)), DBDataset);
+                MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, mBranchID, mJobNo, sType)), DBDataset);
                 MyJobTrader_Info.BranchID = GlobalParameter.BranchID;
                 MyJobTrader_Info.Job_No = sNewJobNo;
                 MyJobTrader_Info.Type = sType;
-                MyJobTrader_Class.SaveRecord_DBAdapter(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, sNewJobNo, sType)), ref NewJob_Dataset, DBAccess, MyJobTrader_Info);
+                MyJobTrader_Class.SaveRecord_DBAdapter(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, GlobalParameter.BranchID, sNewJobNo, sType)), ref NewJob_Dataset, DBAccess, MyJobTrader_Info);
             }
 
             MyCargoInv_Info.BranchID = GlobalParameter.BranchID;
             MyCargoInv_Info.Job_No = sNewJobNo;
-            MyCargoInv_Class.SaveRecord_DBAdapter(K9_SeekKey.JobCargoInv_SeekKey(JobKey(CDS_TableInfo.CD9Table.CargoInvoice, sNewJobNo, "")), ref NewJob_Dataset, DBAccess, MyCargoInv_Info);
+            MyCargoInv_Class.SaveRecord_DBAdapter(K9_SeekKey.JobCargoInv_SeekKey(JobKey(CDS_TableInfo.CD9Table.CargoInvoice, GlobalParameter.BranchID, sNewJobNo, "")), ref NewJob_Dataset, DBAccess, MyCargoInv_Info);
 
             MyShipment_Info.BranchID = GlobalParameter.BranchID;
             MyShipment_Info.Job_No = sNewJobNo;
-            MyShipment_Class.SaveRecord_DBAdapter(K9_SeekKey.JobShipment_SeekKey(JobKey(CDS_TableInfo.CD9Table.Shipment, sNewJobNo, "")), ref NewJob_Dataset, DBAccess, MyShipment_Info);
+            MyShipment_Class.SaveRecord_DBAdapter(K9_SeekKey.JobShipment_SeekKey(JobKey(CDS_TableInfo.CD9Table.Shipment, GlobalParameter.BranchID, sNewJobNo, "")), ref NewJob_Dataset, DBAccess, MyShipment_Info);
 
             int nLine = 0;
             foreach (DataRow dr in DBDataset.Tables[CDS_TableInfo.CD9Table.CargoItems].Select("SELECT = 'true'", "ITEM_NO"))
@@ -147,18 +149,18 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
                 MyItem_Info.BranchID = GlobalParameter.BranchID;
                 MyItem_Info.Job_No = sNewJobNo;
                 MyItem_Info.Line_No = nLine.ToString().PadLeft(4, '0');
-                MyItem_Class.SaveRecord_DBAdapter(JobKey(CDS_TableInfo.CD9Table.CargoItems, sNewJobNo, ""), ref NewJob_Dataset, DBAccess, MyItem_Info);
+                MyItem_Class.SaveRecord_DBAdapter(JobKey(CDS_TableInfo.CD9Table.CargoItems, GlobalParameter.BranchID, sNewJobNo, ""), ref NewJob_Dataset, DBAccess, MyItem_Info);
             }
         }
 
         /// <summary>
-        /// A key of the table for the job (and trader type), for the seek key of its table.
+        /// A key of the table for the branch's job (and trader type), for the seek key of its table.
         /// </summary>
-        private Appl_MainKey JobKey(string sTableName, string sJobNo, string sType)
+        private Appl_MainKey JobKey(string sTableName, string sBranchID, string sJobNo, string sType)
         {
             Appl_MainKey pKey = new Appl_MainKey();
             pKey.TableName = sTableName;
-            pKey.BranchID = GlobalParameter.BranchID;
+            pKey.BranchID = sBranchID;
             pKey.Job_No = sJobNo;
             pKey.Type = sType;
             return pKey;
@@ -191,12 +193,12 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
             Display_InputValue.TextValue(ucK1TrTp, MyHeader_Info.Trx_Type, DisplayType.DES);
             Display_InputValue.TextValue(TxtImportDate, MyHeader_Info.Shipment_Date, DisplayType.DES);
 
-            MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, mJobNo, "1")), DBDataset);
+            MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, mBranchID, mJobNo, "1")), DBDataset);
             Display_InputValue.TextValue(ucLocalTrader, MyJobTrader_Info.Name, DisplayType.DES);
-            MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, mJobNo, "2")), DBDataset);
+            MyJobTrader_Info = MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(JobKey(CDS_TableInfo.CD9Table.JobTrader, mBranchID, mJobNo, "2")), DBDataset);
             Display_InputValue.TextValue(ucOverseaTrader, MyJobTrader_Info.Name, DisplayType.DES);
 
-            MyCargoInv_Info = MyCargoInv_Class.FetchRecord(K9_SeekKey.JobCargoInv_SeekKey(JobKey(CDS_TableInfo.CD9Table.CargoInvoice, mJobNo, "")), DBDataset);
+            MyCargoInv_Info = MyCargoInv_Class.FetchRecord(K9_SeekKey.JobCargoInv_SeekKey(JobKey(CDS_TableInfo.CD9Table.CargoInvoice, mBranchID, mJobNo, "")), DBDataset);
             Display_InputValue.TextValue(TxtInvoiceNo, MyCargoInv_Info.Invoice_No, DisplayType.DES);
             Display_InputValue.TextValue(TxtInvoiceDate, MyCargoInv_Info.Invoice_Date, DisplayType.DES);
             Display_InputValue.TextValue(TxtInvoiceValue, MyCargoInv_Info.Invoice_Value, DisplayType.DES);
@@ -213,7 +215,7 @@ namespace SolvoRio.IXNEDEX.CDSuite.CDS_K9
             Display_InputValue.TextValue(unCarMDeK1, MyCargoInv_Info.Volume, DisplayType.DES);
             Display_InputValue.TextValue(txtCarMuDeK1, MyCargoInv_Info.Volume_Unit, DisplayType.DES);
 
-            MyShipment_Info = MyShipment_Class.FetchRecord(K9_SeekKey.JobShipment_SeekKey(JobKey(CDS_TableInfo.CD9Table.Shipment, mJobNo, "")), DBDataset);
+            MyShipment_Info = MyShipment_Class.FetchRecord(K9_SeekKey.JobShipment_SeekKey(JobKey(CDS_TableInfo.CD9Table.Shipment, mBranchID, mJobNo, "")), DBDataset);
             Display_InputValue.TextValue(txtDEEportK1, MyShipment_Info.Discharge_Port, DisplayType.DES);
             Display_InputValue.TextValue(txtDEvidK1, MyShipment_Info.VesselID, DisplayType.DES);
             Display_InputValue.TextValue(ucEtaDeK1, MyShipment_Info.SchdETA_Date, DisplayType.DES);
