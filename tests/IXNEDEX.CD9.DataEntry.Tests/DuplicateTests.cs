@@ -34,8 +34,16 @@ namespace IXNEDEX.CD9.DataEntry.Tests
         private static Form OpenJ1(MainWindow main, DBMethods db)
         {
             AddJob(db);
+            return OpenJob(main, "J1");
+        }
+
+        /// <summary>
+        /// Menu, listing with the job ticked, the duplicate screen loaded with it.
+        /// </summary>
+        private static Form OpenJob(MainWindow main, string sJobNo)
+        {
             Form listing = FormDriver.Open(main, "Duplicate");
-            FormDriver.Tick(FormDriver.Find<GridControl>(listing, "gridJobListing"), "Job_No", "J1");
+            FormDriver.Tick(FormDriver.Find<GridControl>(listing, "gridJobListing"), "Job_No", sJobNo);
             Form[] before = main.MdiChildren;
             FormDriver.Find<SimpleButton>(listing, "btnAction").PerformClick();
             Application.DoEvents();
@@ -78,12 +86,7 @@ namespace IXNEDEX.CD9.DataEntry.Tests
             Assert.True(db.OpenDBConnection("SystemDB"));
             db.ExecuteCommand("Insert into CD9_JobHeader (BranchID, Job_No, Open_Date, Transport_Mode, Trx_Type) values (?, ?, ?, ?, ?)", "KL", "J5", new DateTime(2024, 3, 2), "1", "EX01");
             db.ExecuteCommand("Insert into CD9_JobTrader (BranchID, Job_No, Type, Name) values (?, ?, ?, ?)", "KL", "J5", "1", "Beta Trading");
-            Form listing = FormDriver.Open(main, "Duplicate");
-            FormDriver.Tick(FormDriver.Find<GridControl>(listing, "gridJobListing"), "Job_No", "J5");
-            Form[] before = main.MdiChildren;
-            FormDriver.Find<SimpleButton>(listing, "btnAction").PerformClick();
-            Application.DoEvents();
-            Form screen = main.MdiChildren.Except(before).Single();
+            Form screen = OpenJob(main, "J5");
             Assert.Equal("Beta Trading", FormDriver.Find<PopupContainerEdit>(screen, "ucLocalTrader").Text);
 
             FormDriver.Find<LookUpEdit>(screen, "lookUpEdit1").Text = "J6";
